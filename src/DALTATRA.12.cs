@@ -13,6 +13,7 @@ namespace DALTATRA
         /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (TAB_重建中) return;
             //清除红OK显示
             ClearSigns();
             //比特定位符号

@@ -586,6 +586,8 @@ namespace DALTATRA
         /// </summary>
         private void TAB_Init()
         {
+            //Mono 在加入第一页时会触发 SelectedIndexChanged，重建期间不处理
+            TAB_重建中 = true;
             数据采集.TabPages.Clear();
 
             数据采集.TabPages.Add(模块属性);
@@ -713,7 +715,10 @@ namespace DALTATRA
                 default:
                     break;
             }
+            TAB_重建中 = false;
         }
+
+        private bool TAB_重建中 = false;
 
         /// <summary>
         /// Must run after MK has been filled by a property read. It first rebuilds the tabs for

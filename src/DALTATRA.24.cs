@@ -80,8 +80,7 @@ namespace DALTATRA
             received_count = 0;
             send_count = 0;
             comm.NewLine = "\r\n";
-            // This subscribes the handler again on every call, so calling COMM_RST twice makes
-            // each receive event run the handler twice.
+            comm.DataReceived -= new SerialDataReceivedEventHandler(comm_DataReceived);
             comm.DataReceived += new SerialDataReceivedEventHandler(comm_DataReceived);
             string[] ArrayPortName = SerialPort.GetPortNames();
             //对已经找到的串口号，按照从小到大的顺序排序
@@ -137,6 +136,14 @@ namespace DALTATRA
                     cksz.串口设置窗口状态.Text = "打开串口成功";
                     zck.主窗口状态_串口状态.Text = cksz.combSerialPort.Text + "," + cksz.combBaudRate.Text + "," + cksz.combDataBit.Text + "," + cksz.combStopBits.Text + "," + cksz.combParityBit.Text;
                     COMM_Control.MY_Com_OK = true;
+                    //Mono 不触发 DataReceived：串口打开期间由后台线程把等待的数据交给同一接收处理
+                    if (Type.GetType("Mono.Runtime") != null)
+                    {
+                        if (monoRX != null) monoRX.Join(500);
+                        monoRX = new System.Threading.Thread(comm_MonoRX);
+                        monoRX.IsBackground = true;
+                        monoRX.Start();
+                    }
                 }
                 catch (Exception)
                 {
@@ -211,6 +218,24 @@ namespace DALTATRA
                 {
                     Listening = false;                          //我用完了，ui可以关闭串口了。
                 }
+            }
+        }
+
+        private System.Threading.Thread monoRX = null;             //Mono 下的接收线程
+
+        private void comm_MonoRX()
+        {
+            try
+            {
+                while (comm.IsOpen)
+                {
+                    if (comm.BytesToRead > 0) comm_DataReceived(comm, null);
+                    System.Threading.Thread.Sleep(2);
+                }
+            }
+            catch (Exception)
+            {
+                //串口已关闭
             }
         }
 

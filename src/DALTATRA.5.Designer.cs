@@ -1,9 +1,6 @@
 namespace DALTATRA {
     public partial class DALTATRA: System.Windows.Forms.Form
     {
-        private System.Windows.Forms.NumericUpDown 数据采集_ZW_4I4U_AO2K;
-        private System.Windows.Forms.NumericUpDown 数据采集_ZW_4I4U_AO3K;
-        private System.Windows.Forms.NumericUpDown 数据采集_ZW_4I4U_AO1K;
 
         private void 数据采集_ZW_4I4U_AO1K_ValueChanged(object sender, System.EventArgs e)
         {

@@ -36,6 +36,7 @@ namespace DALTATRA
             数据采集_ZW_8DI3RO_采集数据.Text = "采集数据";
             数据采集_ZW_4I4U_采集AI数据.Text = "采集数据";
             数据采集_MB4AI_采集数据.Text = "采集数据";
+            数据采集_ZW_4TC_采集数据.Text = "采集数据";
             数据采集_ZW_1TH_采集数据.Text = "采集数据";
             数据采集_ZW_5TH_采集数据.Text = "采集数据";
             数据采集_ZW_6MW_采集数据.Text = "采集数据";

@@ -16,7 +16,7 @@ namespace DALTATRA.Tests
 
     public class FormFixture : IDisposable
     {
-        public const string Port = "/dev/ttyUSB7";
+        public static readonly string Port = Environment.GetEnvironmentVariable("DALTATRA_TEST_PORT") ?? "/dev/ttyUSB7";
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
         // address:type of every module the tests use; only 1 and 5 lie in the search range 1..6

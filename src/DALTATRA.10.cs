@@ -829,6 +829,7 @@ namespace DALTATRA
             this.数据采集_ZW_8AI1_TC零点校准.TabIndex = 421;
             this.数据采集_ZW_8AI1_TC零点校准.Text = "零点校准";
             this.数据采集_ZW_8AI1_TC零点校准.UseVisualStyleBackColor = true;
+            this.数据采集_ZW_8AI1_TC零点校准.Click += new System.EventHandler(this.数据采集_ZW_8AI1_TC零点校准_Click);
             // 
             // 数据采集_ZW_8AI1_TC室温校准
             // 

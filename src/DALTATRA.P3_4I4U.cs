@@ -20,15 +20,14 @@ namespace DALTATRA
             {
                 if (AO写标志(n)) return AO写任务(n);
             }
-            if (ML_P3_4I4U_WALLR) return RO全部写任务();
-            for (int n = 0; n < 4; n++)
-            {
-                if (RO写标志(n)) return RO写任务(n);
-            }
-            for (int n = 0; n < 3; n++)
-            {
-                if (计数器预置标志(n)) return 计数器预置任务(n);
-            }
+            if (ML_P3_4I4U_WALLR) return RO全部写入任务("ML_P3_4I4U_WALLR", RO_4I4U(), LED_4I4U(), 4, () => ML_P3_4I4U_WALLR, () => ML_P3_4I4U_WALLR = false);
+            if (ML_P3_4I4U_WR0) return RO写入任务("ML_P3_4I4U_WR0", 0, RO_4I4U(), LED_4I4U(), () => ML_P3_4I4U_WR0, () => ML_P3_4I4U_WR0 = false);
+            if (ML_P3_4I4U_WR1) return RO写入任务("ML_P3_4I4U_WR1", 1, RO_4I4U(), LED_4I4U(), () => ML_P3_4I4U_WR1, () => ML_P3_4I4U_WR1 = false);
+            if (ML_P3_4I4U_WR2) return RO写入任务("ML_P3_4I4U_WR2", 2, RO_4I4U(), LED_4I4U(), () => ML_P3_4I4U_WR2, () => ML_P3_4I4U_WR2 = false);
+            if (ML_P3_4I4U_WR3) return RO写入任务("ML_P3_4I4U_WR3", 3, RO_4I4U(), LED_4I4U(), () => ML_P3_4I4U_WR3, () => ML_P3_4I4U_WR3 = false);
+            if (ML_P3_4I4U_YZ0) return 计数器预置任务("计数器0预置", "ML_P3_4I4U_YZ0", 0, (UInt32)数据采集_ZW_8AI_BMYZ0.Value, 数据采集_ZW_8AI_BM0, () => ML_P3_4I4U_YZ0, () => ML_P3_4I4U_YZ0 = false);
+            if (ML_P3_4I4U_YZ1) return 计数器预置任务("计数器1预置", "ML_P3_4I4U_YZ1", 1, (UInt32)数据采集_ZW_8AI_BMYZ1.Value, 数据采集_ZW_8AI_BM1, () => ML_P3_4I4U_YZ1, () => ML_P3_4I4U_YZ1 = false);
+            if (ML_P3_4I4U_YZ2) return 计数器预置任务("计数器2预置", "ML_P3_4I4U_YZ2", 2, (UInt32)数据采集_ZW_8AI_BMYZ2.Value, 数据采集_ZW_8AI_BM2, () => ML_P3_4I4U_YZ2, () => ML_P3_4I4U_YZ2 = false);
             return null;
         }
 
@@ -144,7 +143,7 @@ namespace DALTATRA
             {
                 DI[i].Image = imageList1.Images[(r[0] >> i) & 1];
             }
-            RO显示_4I4U(r[2]);
+            继电器显示(RO_4I4U(), r[2], 4);
             TextBox[] BM = { 数据采集_ZW_8AI_BM0, 数据采集_ZW_8AI_BM1, 数据采集_ZW_8AI_BM2 };
             for (int n = 0; n < 3; n++)
             {
@@ -152,15 +151,9 @@ namespace DALTATRA
             }
         }
 
-        //继电器状态（RO0K-3K 为用户要写的状态，不改）
-        private void RO显示_4I4U(int bits)
-        {
-            PictureBox[] RO = { 数据采集_ZW_4I4U_RO0, 数据采集_ZW_4I4U_RO1, 数据采集_ZW_4I4U_RO2, 数据采集_ZW_4I4U_RO3 };
-            for (int i = 0; i < 4; i++)
-            {
-                RO[i].Image = imageList1.Images[(bits >> i) & 1];
-            }
-        }
+        //继电器状态图（RO0K-3K 为用户要写的状态）与期望状态
+        private PictureBox[] RO_4I4U() { return new PictureBox[] { 数据采集_ZW_4I4U_RO0, 数据采集_ZW_4I4U_RO1, 数据采集_ZW_4I4U_RO2, 数据采集_ZW_4I4U_RO3 }; }
+        private bool[] LED_4I4U() { return new bool[] { 数据采集_ZW_4I4U_R0_LED, 数据采集_ZW_4I4U_R1_LED, 数据采集_ZW_4I4U_R2_LED, 数据采集_ZW_4I4U_R3_LED }; }
         #endregion
 
         #region AO写入 ML_P3_4I4U_WALL / WAO0-7
@@ -240,89 +233,6 @@ namespace DALTATRA
                 case 5: ML_P3_4I4U_WAO5 = false; break;
                 case 6: ML_P3_4I4U_WAO6 = false; break;
                 default: ML_P3_4I4U_WAO7 = false; break;
-            }
-        }
-        #endregion
-
-        #region 继电器写入 ML_P3_4I4U_WALLR / WR0-3（ZW_8AI6DI4RO）
-        //全部继电器：0x102 第 i 位 = Ri_LED，发送时取当前值
-        private CommJob RO全部写任务()
-        {
-            bool[] LED = { 数据采集_ZW_4I4U_R0_LED, 数据采集_ZW_4I4U_R1_LED, 数据采集_ZW_4I4U_R2_LED, 数据采集_ZW_4I4U_R3_LED };
-            int bits = 0;
-            for (int i = 0; i < 4; i++)
-            {
-                if (LED[i]) bits |= 1 << i;
-            }
-            return 写任务("RO全部写入", "ML_P3_4I4U_WALLR", MODBUS.Function.写单个寄存器, 0x102, new UInt16[] { (UInt16)bits }, () => ML_P3_4I4U_WALLR,
-                r => { ML_P3_4I4U_WALLR = false; RO显示_4I4U(bits); },
-                why => ML_P3_4I4U_WALLR = false);
-        }
-
-        //单个继电器：0x120+n 写 1 吸合、0 断开
-        private CommJob RO写任务(int n)
-        {
-            bool[] LED = { 数据采集_ZW_4I4U_R0_LED, 数据采集_ZW_4I4U_R1_LED, 数据采集_ZW_4I4U_R2_LED, 数据采集_ZW_4I4U_R3_LED };
-            PictureBox[] RO = { 数据采集_ZW_4I4U_RO0, 数据采集_ZW_4I4U_RO1, 数据采集_ZW_4I4U_RO2, 数据采集_ZW_4I4U_RO3 };
-            bool on = LED[n];
-            return 写任务("RO" + n + "写入", "ML_P3_4I4U_WR" + n, MODBUS.Function.写单个寄存器, (UInt16)(0x120 + n), new UInt16[] { (UInt16)(on ? 1 : 0) }, () => RO写标志(n),
-                r => { 清RO写标志(n); RO[n].Image = imageList1.Images[on ? 1 : 0]; },
-                why => 清RO写标志(n));
-        }
-
-        private bool RO写标志(int n)
-        {
-            switch (n)
-            {
-                case 0: return ML_P3_4I4U_WR0;
-                case 1: return ML_P3_4I4U_WR1;
-                case 2: return ML_P3_4I4U_WR2;
-                default: return ML_P3_4I4U_WR3;
-            }
-        }
-
-        private void 清RO写标志(int n)
-        {
-            switch (n)
-            {
-                case 0: ML_P3_4I4U_WR0 = false; break;
-                case 1: ML_P3_4I4U_WR1 = false; break;
-                case 2: ML_P3_4I4U_WR2 = false; break;
-                default: ML_P3_4I4U_WR3 = false; break;
-            }
-        }
-        #endregion
-
-        #region 计数器预置 ML_P3_4I4U_YZ0-2（ZW_8AI6DI4RO）
-        //0x208+2n 两个寄存器，32位预置值高字在前
-        private CommJob 计数器预置任务(int n)
-        {
-            NumericUpDown[] YZ = { 数据采集_ZW_8AI_BMYZ0, 数据采集_ZW_8AI_BMYZ1, 数据采集_ZW_8AI_BMYZ2 };
-            TextBox[] BM = { 数据采集_ZW_8AI_BM0, 数据采集_ZW_8AI_BM1, 数据采集_ZW_8AI_BM2 };
-            UInt32 值 = (UInt32)YZ[n].Value;
-            return 写任务("计数器" + n + "预置", "ML_P3_4I4U_YZ" + n, MODBUS.Function.写多个寄存器, (UInt16)(0x208 + 2 * n),
-                new UInt16[] { (UInt16)(值 >> 16), (UInt16)值 }, () => 计数器预置标志(n),
-                r => { 清计数器预置标志(n); BM[n].Text = 值.ToString(); },
-                why => 清计数器预置标志(n));
-        }
-
-        private bool 计数器预置标志(int n)
-        {
-            switch (n)
-            {
-                case 0: return ML_P3_4I4U_YZ0;
-                case 1: return ML_P3_4I4U_YZ1;
-                default: return ML_P3_4I4U_YZ2;
-            }
-        }
-
-        private void 清计数器预置标志(int n)
-        {
-            switch (n)
-            {
-                case 0: ML_P3_4I4U_YZ0 = false; break;
-                case 1: ML_P3_4I4U_YZ1 = false; break;
-                default: ML_P3_4I4U_YZ2 = false; break;
             }
         }
         #endregion

@@ -21,16 +21,16 @@ namespace DALTATRA
         private CommJob AI命令任务()
         {
             //MB4AI：RO写入 0x102 / 0x120+n
-            if (ML_P3_4AI_WALLR) return RO全部写入任务("ML_P3_4AI_WALLR", MB4AI_RO(), MB4AI_LED(), () => ML_P3_4AI_WALLR, () => ML_P3_4AI_WALLR = false);
+            if (ML_P3_4AI_WALLR) return RO全部写入任务("ML_P3_4AI_WALLR", MB4AI_RO(), MB4AI_LED(), 4, () => ML_P3_4AI_WALLR, () => ML_P3_4AI_WALLR = false);
             if (ML_P3_4AI_WR0) return RO写入任务("ML_P3_4AI_WR0", 0, MB4AI_RO(), MB4AI_LED(), () => ML_P3_4AI_WR0, () => ML_P3_4AI_WR0 = false);
             if (ML_P3_4AI_WR1) return RO写入任务("ML_P3_4AI_WR1", 1, MB4AI_RO(), MB4AI_LED(), () => ML_P3_4AI_WR1, () => ML_P3_4AI_WR1 = false);
             if (ML_P3_4AI_WR2) return RO写入任务("ML_P3_4AI_WR2", 2, MB4AI_RO(), MB4AI_LED(), () => ML_P3_4AI_WR2, () => ML_P3_4AI_WR2 = false);
             if (ML_P3_4AI_WR3) return RO写入任务("ML_P3_4AI_WR3", 3, MB4AI_RO(), MB4AI_LED(), () => ML_P3_4AI_WR3, () => ML_P3_4AI_WR3 = false);
             //MB4AI：计数器预置 0x208+2n（32位，高字在前）
-            if (ML_P3_4AI_YZ0) return 计数器预置任务("ML_P3_4AI_YZ0", 0, 数据采集_MB4AI_BMYZ0, 数据采集_MB4AI_BM0, () => ML_P3_4AI_YZ0, () => ML_P3_4AI_YZ0 = false);
-            if (ML_P3_4AI_YZ1) return 计数器预置任务("ML_P3_4AI_YZ1", 1, 数据采集_MB4AI_BMYZ1, 数据采集_MB4AI_BM1, () => ML_P3_4AI_YZ1, () => ML_P3_4AI_YZ1 = false);
-            if (ML_P3_4AI_YZ2) return 计数器预置任务("ML_P3_4AI_YZ2", 2, 数据采集_MB4AI_BMYZ2, 数据采集_MB4AI_BM2, () => ML_P3_4AI_YZ2, () => ML_P3_4AI_YZ2 = false);
-            if (ML_P3_4AI_YZ3) return 计数器预置任务("ML_P3_4AI_YZ3", 3, 数据采集_MB4AI_BMYZ3, 数据采集_MB4AI_BM3, () => ML_P3_4AI_YZ3, () => ML_P3_4AI_YZ3 = false);
+            if (ML_P3_4AI_YZ0) return 计数器预置任务("计数器0预置", "ML_P3_4AI_YZ0", 0, (UInt32)数据采集_MB4AI_BMYZ0.Value, 数据采集_MB4AI_BM0, () => ML_P3_4AI_YZ0, () => ML_P3_4AI_YZ0 = false);
+            if (ML_P3_4AI_YZ1) return 计数器预置任务("计数器1预置", "ML_P3_4AI_YZ1", 1, (UInt32)数据采集_MB4AI_BMYZ1.Value, 数据采集_MB4AI_BM1, () => ML_P3_4AI_YZ1, () => ML_P3_4AI_YZ1 = false);
+            if (ML_P3_4AI_YZ2) return 计数器预置任务("计数器2预置", "ML_P3_4AI_YZ2", 2, (UInt32)数据采集_MB4AI_BMYZ2.Value, 数据采集_MB4AI_BM2, () => ML_P3_4AI_YZ2, () => ML_P3_4AI_YZ2 = false);
+            if (ML_P3_4AI_YZ3) return 计数器预置任务("计数器3预置", "ML_P3_4AI_YZ3", 3, (UInt32)数据采集_MB4AI_BMYZ3.Value, 数据采集_MB4AI_BM3, () => ML_P3_4AI_YZ3, () => ML_P3_4AI_YZ3 = false);
             //MB4AI：电压校准 0x210 (mV)，电流校准 0x211+n (µA)；超出16位的值不发送
             if (ML_P3_4AI_JZV)
             {
@@ -61,7 +61,7 @@ namespace DALTATRA
             if (ML_P3_4RTD_XZ100) return 命令任务("PT100修正", "ML_P3_4RTD_XZ100", 0x222, 整数值(数据采集_ZW_4TC_PT100D), () => ML_P3_4RTD_XZ100, () => ML_P3_4RTD_XZ100 = false, null);
             if (ML_P3_4RTD_XZ1000) return 命令任务("PT1000修正", "ML_P3_4RTD_XZ1000", 0x223, 整数值(数据采集_ZW_4TC_PT1000D), () => ML_P3_4RTD_XZ1000, () => ML_P3_4RTD_XZ1000 = false, null);
             //4TC：RO写入
-            if (ML_P3_4TC_WALLR) return RO全部写入任务("ML_P3_4TC_WALLR", ZW_4TC_RO(), ZW_4TC_LED(), () => ML_P3_4TC_WALLR, () => ML_P3_4TC_WALLR = false);
+            if (ML_P3_4TC_WALLR) return RO全部写入任务("ML_P3_4TC_WALLR", ZW_4TC_RO(), ZW_4TC_LED(), 4, () => ML_P3_4TC_WALLR, () => ML_P3_4TC_WALLR = false);
             if (ML_P3_4TC_WR0) return RO写入任务("ML_P3_4TC_WR0", 0, ZW_4TC_RO(), ZW_4TC_LED(), () => ML_P3_4TC_WR0, () => ML_P3_4TC_WR0 = false);
             if (ML_P3_4TC_WR1) return RO写入任务("ML_P3_4TC_WR1", 1, ZW_4TC_RO(), ZW_4TC_LED(), () => ML_P3_4TC_WR1, () => ML_P3_4TC_WR1 = false);
             if (ML_P3_4TC_WR2) return RO写入任务("ML_P3_4TC_WR2", 2, ZW_4TC_RO(), ZW_4TC_LED(), () => ML_P3_4TC_WR2, () => ML_P3_4TC_WR2 = false);
@@ -88,45 +88,6 @@ namespace DALTATRA
             if (ML_P3_8TC_ZERO) return 命令任务("零点校准", "ML_P3_8TC_ZERO", 0x220, new UInt16[] { 1 }, () => ML_P3_8TC_ZERO, () => ML_P3_8TC_ZERO = false, null);
             if (ML_P3_8TC_SWJZ) return 命令任务("冷端修正", "ML_P3_8TC_SWJZ", 0x224, 整数值(数据采集_ZW_8AI1_TC室温), () => ML_P3_8TC_SWJZ, () => ML_P3_8TC_SWJZ = false, null);
             return null;
-        }
-
-        //写命令：0x06（一个值）或 0x10；应答正确或最后一次失败后清除标志
-        private CommJob 命令任务(string name, string key, UInt16 reg, UInt16[] values, Func<bool> pending, Action 清除, Action 显示)
-        {
-            MODBUS.Function fc = values.Length == 1 ? MODBUS.Function.写单个寄存器 : MODBUS.Function.写多个寄存器;
-            return 写任务(name, key, fc, reg, values, pending,
-                r => { 清除(); if (显示 != null) 显示(); },
-                why => 清除());
-        }
-
-        //RO全部写入：0x102 位n = ROn
-        private CommJob RO全部写入任务(string key, PictureBox[] RO, bool[] LED, Func<bool> pending, Action 清除)
-        {
-            UInt16 v = 0;
-            for (int n = 0; n < 4; n++)
-            {
-                if (LED[n]) v |= (UInt16)(1 << n);
-            }
-            return 命令任务("RO全部写入", key, 0x102, new UInt16[] { v }, pending, 清除, () =>
-            {
-                for (int n = 0; n < 4; n++) RO[n].Image = imageList1.Images[LED[n] ? 1 : 0];
-            });
-        }
-
-        //ROn写入：0x120+n，0 断开 / 1 闭合
-        private CommJob RO写入任务(string key, int n, PictureBox[] RO, bool[] LED, Func<bool> pending, Action 清除)
-        {
-            bool on = LED[n];
-            return 命令任务("RO" + n + "写入", key, (UInt16)(0x120 + n), new UInt16[] { (UInt16)(on ? 1 : 0) }, pending, 清除,
-                () => RO[n].Image = imageList1.Images[on ? 1 : 0]);
-        }
-
-        //计数器n预置：0x208+2n，两个寄存器
-        private CommJob 计数器预置任务(string key, int n, NumericUpDown YZ, TextBox BM, Func<bool> pending, Action 清除)
-        {
-            UInt32 v = (UInt32)YZ.Value;
-            return 命令任务("计数器" + n + "预置", key, (UInt16)(0x208 + 2 * n), new UInt16[] { (UInt16)(v >> 16), (UInt16)v }, pending, 清除,
-                () => BM.Text = v.ToString());
         }
 
         private UInt16[] 千分值(NumericUpDown d) { return new UInt16[] { (UInt16)Math.Round(d.Value * 1000) }; }
@@ -189,11 +150,10 @@ namespace DALTATRA
                                 数据采集_MB4AI_DI4, 数据采集_MB4AI_DI5, 数据采集_MB4AI_DI6, 数据采集_MB4AI_DI7 };
             TextBox[] FI = { 数据采集_MB4AI_FI0, 数据采集_MB4AI_FI1, 数据采集_MB4AI_FI2, 数据采集_MB4AI_FI3 };
             TextBox[] BM = { 数据采集_MB4AI_BM0, 数据采集_MB4AI_BM1, 数据采集_MB4AI_BM2, 数据采集_MB4AI_BM3 };
-            PictureBox[] RO = MB4AI_RO();
             for (int n = 0; n < 8; n++) DI[n].Image = imageList1.Images[(r[0] >> n) & 1];
+            继电器显示(MB4AI_RO(), r[2], 4);
             for (int n = 0; n < 4; n++)
             {
-                RO[n].Image = imageList1.Images[(r[2] >> n) & 1];
                 FI[n].Text = r[3 + n].ToString();
                 BM[n].Text = (((UInt32)r[19 + 2 * n] << 16) | r[20 + 2 * n]).ToString();
             }

@@ -33,69 +33,47 @@ namespace DALTATRA
             #region ZW_8DI3RO 单次命令（按声明顺序）
             if (ML_P3_8DI3RO_WALLR)
             {
-                //帧在发送时按当前的期望状态生成，只取本类型有的继电器
-                UInt16 v = 继电器期望值(数据采集_ZW_8DI3RO_LED(), ro);
-                return 写任务("RO全部写入", "ML_P3_8DI3RO_WALLR", MODBUS.Function.写单个寄存器, 0x102, new UInt16[] { v },
-                    () => ML_P3_8DI3RO_WALLR,
-                    r => { ML_P3_8DI3RO_WALLR = false; 继电器显示(数据采集_ZW_8DI3RO_RO(), v, ro); },
-                    why => ML_P3_8DI3RO_WALLR = false);
+                return RO全部写入任务("ML_P3_8DI3RO_WALLR", 数据采集_ZW_8DI3RO_RO(), 数据采集_ZW_8DI3RO_LED(), ro, () => ML_P3_8DI3RO_WALLR, () => ML_P3_8DI3RO_WALLR = false);
             }
             if (ML_P3_8DI3RO_WALLC)
             {
                 NumericUpDown[] CZ = 数据采集_ZW_8DI3RO_CZ();
                 UInt16[] v = new UInt16[8];
                 for (int i = 0; i < 8; i++) v[i] = (UInt16)CZ[i].Value;
-                return 写任务("DI计数更新值全部写入", "ML_P3_8DI3RO_WALLC", MODBUS.Function.写多个寄存器, 0x200, v,
-                    () => ML_P3_8DI3RO_WALLC, r => ML_P3_8DI3RO_WALLC = false, why => ML_P3_8DI3RO_WALLC = false);
+                return 命令任务("DI计数更新值全部写入", "ML_P3_8DI3RO_WALLC", 0x200, v, () => ML_P3_8DI3RO_WALLC, () => ML_P3_8DI3RO_WALLC = false, null);
             }
             for (int i = 0; i < 8; i++)
             {
                 if (!ML_P3_8DI3RO_WC(i)) continue;
                 int k = i;
-                UInt16 v = (UInt16)数据采集_ZW_8DI3RO_CZ()[k].Value;
-                return 写任务("DI" + k + "计数更新值写入", "ML_P3_8DI3RO_WC" + k, MODBUS.Function.写单个寄存器, (UInt16)(0x200 + k), new UInt16[] { v },
-                    () => ML_P3_8DI3RO_WC(k), r => ML_P3_8DI3RO_WC(k) = false, why => ML_P3_8DI3RO_WC(k) = false);
+                return 命令任务("DI" + k + "计数更新值写入", "ML_P3_8DI3RO_WC" + k, (UInt16)(0x200 + k), new UInt16[] { (UInt16)数据采集_ZW_8DI3RO_CZ()[k].Value },
+                    () => ML_P3_8DI3RO_WC(k), () => ML_P3_8DI3RO_WC(k) = false, null);
             }
             for (int i = 0; i < 8; i++)
             {
                 if (!ML_P3_8DI3RO_WR(i)) continue;
                 int k = i;
-                UInt16 v = (UInt16)(数据采集_ZW_8DI3RO_LED()[k] ? 1 : 0);
-                return 写任务("RO" + k + "写入", "ML_P3_8DI3RO_WR" + k, MODBUS.Function.写单个寄存器, (UInt16)(0x120 + k), new UInt16[] { v },
-                    () => ML_P3_8DI3RO_WR(k),
-                    r => { ML_P3_8DI3RO_WR(k) = false; 数据采集_ZW_8DI3RO_RO()[k].Image = imageList1.Images[v]; },
-                    why => ML_P3_8DI3RO_WR(k) = false);
+                return RO写入任务("ML_P3_8DI3RO_WR" + k, k, 数据采集_ZW_8DI3RO_RO(), 数据采集_ZW_8DI3RO_LED(), () => ML_P3_8DI3RO_WR(k), () => ML_P3_8DI3RO_WR(k) = false);
             }
             for (int i = 0; i < 4; i++)
             {
                 if (!ML_P3_8DI3RO_YZ(i)) continue;
                 int k = i;
                 //计数器N清零：32位预置值写 0
-                return 写任务("计数器" + k + "清零", "ML_P3_8DI3RO_YZ" + k, MODBUS.Function.写多个寄存器, (UInt16)(0x208 + 2 * k), new UInt16[] { 0, 0 },
-                    () => ML_P3_8DI3RO_YZ(k),
-                    r => { ML_P3_8DI3RO_YZ(k) = false; 数据采集_ZW_8DI3RO_BM()[k].Text = "0"; },
-                    why => ML_P3_8DI3RO_YZ(k) = false);
+                return 计数器预置任务("计数器" + k + "清零", "ML_P3_8DI3RO_YZ" + k, k, 0, 数据采集_ZW_8DI3RO_BM()[k], () => ML_P3_8DI3RO_YZ(k), () => ML_P3_8DI3RO_YZ(k) = false);
             }
             #endregion
 
             #region MB10DI12RO 单次命令
             if (ML_P3_10DI12RO_WALLR)
             {
-                UInt16 v = 继电器期望值(数据采集_MB10DI12RO_LED(), ro);
-                return 写任务("RO全部写入", "ML_P3_10DI12RO_WALLR", MODBUS.Function.写单个寄存器, 0x102, new UInt16[] { v },
-                    () => ML_P3_10DI12RO_WALLR,
-                    r => { ML_P3_10DI12RO_WALLR = false; 继电器显示(数据采集_MB10DI12RO_RO(), v, ro); },
-                    why => ML_P3_10DI12RO_WALLR = false);
+                return RO全部写入任务("ML_P3_10DI12RO_WALLR", 数据采集_MB10DI12RO_RO(), 数据采集_MB10DI12RO_LED(), ro, () => ML_P3_10DI12RO_WALLR, () => ML_P3_10DI12RO_WALLR = false);
             }
             for (int i = 0; i < 12; i++)
             {
                 if (!ML_P3_10DI12RO_WR(i)) continue;
                 int k = i;
-                UInt16 v = (UInt16)(数据采集_MB10DI12RO_LED()[k] ? 1 : 0);
-                return 写任务("RO" + k + "写入", "ML_P3_10DI12RO_WR" + k, MODBUS.Function.写单个寄存器, (UInt16)(0x120 + k), new UInt16[] { v },
-                    () => ML_P3_10DI12RO_WR(k),
-                    r => { ML_P3_10DI12RO_WR(k) = false; 数据采集_MB10DI12RO_RO()[k].Image = imageList1.Images[v]; },
-                    why => ML_P3_10DI12RO_WR(k) = false);
+                return RO写入任务("ML_P3_10DI12RO_WR" + k, k, 数据采集_MB10DI12RO_RO(), 数据采集_MB10DI12RO_LED(), () => ML_P3_10DI12RO_WR(k), () => ML_P3_10DI12RO_WR(k) = false);
             }
             #endregion
             return null;
@@ -145,16 +123,42 @@ namespace DALTATRA
             }
         }
 
-        //期望状态打包成 0x102 的位，只取前 ro 路（图案按钮会置全部 8/12 个标志）
-        private static UInt16 继电器期望值(bool[] LED, int ro)
+        #region 各数据采集页共用的写命令
+        //写命令：0x06（一个值）或 0x10；应答正确或最后一次失败后清除标志
+        private CommJob 命令任务(string name, string key, UInt16 reg, UInt16[] values, Func<bool> pending, Action 清除, Action 显示)
+        {
+            MODBUS.Function fc = values.Length == 1 ? MODBUS.Function.写单个寄存器 : MODBUS.Function.写多个寄存器;
+            return 写任务(name, key, fc, reg, values, pending,
+                r => { 清除(); if (显示 != null) 显示(); },
+                why => 清除());
+        }
+
+        //RO全部写入：期望状态打包成 0x102 的位，只取前 ro 路（图案按钮会置全部 8/12 个标志）
+        private CommJob RO全部写入任务(string key, PictureBox[] RO, bool[] LED, int ro, Func<bool> pending, Action 清除)
         {
             UInt16 v = 0;
             for (int i = 0; i < ro; i++)
             {
                 if (LED[i]) v |= (UInt16)(1 << i);
             }
-            return v;
+            return 命令任务("RO全部写入", key, 0x102, new UInt16[] { v }, pending, 清除, () => 继电器显示(RO, v, ro));
         }
+
+        //ROn写入：0x120+n，0 断开 / 1 闭合
+        private CommJob RO写入任务(string key, int n, PictureBox[] RO, bool[] LED, Func<bool> pending, Action 清除)
+        {
+            bool on = LED[n];
+            return 命令任务("RO" + n + "写入", key, (UInt16)(0x120 + n), new UInt16[] { (UInt16)(on ? 1 : 0) }, pending, 清除,
+                () => RO[n].Image = imageList1.Images[on ? 1 : 0]);
+        }
+
+        //计数器n预置：0x208+2n，两个寄存器，32位高字在前
+        private CommJob 计数器预置任务(string name, string key, int n, UInt32 v, TextBox BM, Func<bool> pending, Action 清除)
+        {
+            return 命令任务(name, key, (UInt16)(0x208 + 2 * n), new UInt16[] { (UInt16)(v >> 16), (UInt16)v }, pending, 清除,
+                () => BM.Text = v.ToString());
+        }
+        #endregion
 
         //实际状态图：1 = 红心（吸合），0 = 空心
         private void 继电器显示(PictureBox[] RO, int 位, int ro)

@@ -30,12 +30,15 @@ namespace DALTATRA.Tests
                 var w = new DALTATRA();
                 w.Show();
                 var t = (TabControl)typeof(DALTATRA).GetField("数据采集", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(w);
-                string s = w.设备类型.SelectedIndex + "|" + t.TabPages.Count + "|" + t.TabPages[1].Name + "|" + t.TabPages[2].Name;
+                var f = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                string s = w.设备类型.SelectedIndex + "|" + t.TabPages.Count + "|" + t.TabPages[1].Name + "|" + t.TabPages[2].Name
+                    + "|" + ((Control)typeof(DALTATRA).GetField("开始地址", f).GetValue(w)).Text + "-" + ((Control)typeof(DALTATRA).GetField("结束地址", f).GetValue(w)).Text
+                    + "|" + ((Control)typeof(DALTATRA).GetField("本机地址", f).GetValue(w)).Text;
                 w.Close();
                 MK.uiID = (byte)(fx.Form.设备类型.SelectedIndex + 1);
                 return s;
             });
-            Assert.Equal("3|3|模块设置ZW_4I4U|数据采集ZW_4I4U", r);
+            Assert.Equal("3|3|模块设置ZW_4I4U|数据采集ZW_4I4U|1-10|1", r);
         }
 
         [Fact]

@@ -271,6 +271,10 @@ namespace DALTATRA
             模块设置_ZW_4I4U_AO通道1上电初值.TextChanged += new System.EventHandler(this.模块设置_ZW_4I4U_AO通道1上电初值_ValueChanged);
             模块设置_ZW_4I4U_AO通道2上电初值.TextChanged += new System.EventHandler(this.模块设置_ZW_4I4U_AO通道2上电初值_ValueChanged);
             模块设置_ZW_4I4U_AO通道3上电初值.TextChanged += new System.EventHandler(this.模块设置_ZW_4I4U_AO通道3上电初值_ValueChanged);
+            模块设置_ZW_4I4U_AO通道4上电初值.TextChanged += new System.EventHandler(this.模块设置_ZW_4I4U_AO通道4上电初值_ValueChanged);
+            模块设置_ZW_4I4U_AO通道5上电初值.TextChanged += new System.EventHandler(this.模块设置_ZW_4I4U_AO通道5上电初值_ValueChanged);
+            模块设置_ZW_4I4U_AO通道6上电初值.TextChanged += new System.EventHandler(this.模块设置_ZW_4I4U_AO通道6上电初值_ValueChanged);
+            模块设置_ZW_4I4U_AO通道7上电初值.TextChanged += new System.EventHandler(this.模块设置_ZW_4I4U_AO通道7上电初值_ValueChanged);
             
            
 

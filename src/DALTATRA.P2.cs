@@ -199,6 +199,17 @@ namespace DALTATRA
                         if (序号有效(r[i0 + 11], AO工作模式全局4.Length)) MK.ucQAO_Mode = (byte)r[i0 + 11];
                         if (序号有效(r[i0 + 12], AO输出类型4.Length)) MK.ucQAO_GNZL = (byte)r[i0 + 12];
                     }
+                    //其他类型模块留下的代码不适合本类型的选择框时归零，否则 MKSZ_CMD 与 AI输入类型 的处理选中时越界
+                    string[] 模式 = MK.uiID == MK.ID_ZW_8AO ? AO工作模式通道2 : AO工作模式通道3;
+                    string[] 类型 = MK.uiID == MK.ID_ZW_8AO ? AO输出类型5 : AO输出类型4;
+                    for (int i = 0; i < 8; i++)
+                    {
+                        if (i < 4 && MK.ucAO_Mode[i] >= 模式.Length) MK.ucAO_Mode[i] = 0;
+                        if (i < 4 && MK.ucAO_GNZL[i] >= 类型.Length) MK.ucAO_GNZL[i] = 0;
+                        if (MK.ucAI_GNZL[i] >= 模块设置_ZW_4I4U_AI_通道0.Items.Count) MK.ucAI_GNZL[i] = 0;
+                    }
+                    if (MK.ucQAO_Mode >= (MK.uiID == MK.ID_ZW_8AO ? AO工作模式全局3.Length : AO工作模式全局4.Length)) MK.ucQAO_Mode = 0;
+                    if (MK.ucQAO_GNZL >= 类型.Length) MK.ucQAO_GNZL = 0;
                     break;
                 case 6:
                 case 7:

@@ -82,7 +82,7 @@ namespace DALTATRA.Tests
         public void ZW_4I4U_read_fills_AI_AO_power_on_values_and_binding()
         {
             Open(5);
-            Regs(5, 0x19, 4, 0x1A, 1, 0x1B, 3, 0x1C, 2, 0x81, 2, 0x90, 0x0201, 0xA0, 2048, 0xB0, 3);
+            Regs(5, 0x19, 4, 0x1A, 1, 0x1B, 3, 0x1C, 2, 0x81, 2, 0x90, 0x0101, 0xA0, 2048, 0xB0, 3);
             Read("ZW_4I4U");
             Assert.Equal("读取模块设置成功！", fx.Status);
             Assert.Equal(4, Idx("ZW_4I4U_AI输入类型"));
@@ -92,8 +92,8 @@ namespace DALTATRA.Tests
             Assert.Equal(3, Idx("ZW_4I4U_AO工作模式"));
             Assert.Equal(2, Idx("ZW_4I4U_AO输出类型"));
             Assert.Equal(1, Idx("ZW_4I4U_AO0输出类型"));
-            Assert.Equal(2, Idx("ZW_4I4U_AO0工作模式"));
-            Assert.Equal(2, MK("ucAO_Mode", 0));
+            Assert.Equal(1, Idx("ZW_4I4U_AO0工作模式"));              // mode 1 fits ZW_8AO's list too (MK outlives the module)
+            Assert.Equal(1, MK("ucAO_Mode", 0));
             Assert.Equal(12m, Val("ZW_4I4U_AO通道0上电初值"));     // 4-20mA, 模式1: 4 + 2048*16/4096
             Assert.Equal(3, Idx("ZW_4I4U_AO0输出绑定AI"));
             Regs(5, 0x19, 0, 0x1A, 0, 0x1B, 0, 0x1C, 0, 0x81, 0, 0x90, 0, 0xA0, 0, 0xB0, 0);
@@ -123,6 +123,17 @@ namespace DALTATRA.Tests
             Assert.Equal(1, Idx("ZW_4I4U_AO5工作模式"));
             Assert.Equal(5m, Val("ZW_4I4U_AO通道5上电初值"));
             Regs(22, 0x1B, 0, 0x95, 0, 0xA5, 0);
+        }
+
+        [Fact]
+        public void AO_codes_left_by_a_ZW_8AO_do_not_break_the_next_ZW_4I4U()
+        {
+            fx.SetReg(22, 0x90, 0x0104);                          // ±0-10V, a type only ZW_8AO lists
+            fx.SelectModule(22);
+            fx.SetReg(22, 0x90, 0);
+            fx.SelectModule(5);                                    // MKSZ_CMD would select item 4 of a 4-item list
+            Assert.Equal(0, MK("ucAO_GNZL", 0));
+            Assert.Equal("读取模块参数完成", fx.Status);
         }
 
         [Fact]

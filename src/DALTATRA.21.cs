@@ -203,7 +203,7 @@ namespace DALTATRA
                     // so switching tabs changes how many reads follow.
                     if (数据采集.SelectedIndex == 1)
                     {
-                        MK_RW3_Str = "读取AO通道上电初值";
+                        MK_RW3_Str = "读取AO输出绑定AI";
                         MK_RW3_RW[0] = COMM_Control.MY_Addr;
                         MK_RW3_RW[1] = (byte)MODBUS.Function.读取保持寄存器;
                         MK_RW3_RW[2] = 0xB0;
@@ -239,7 +239,7 @@ namespace DALTATRA
 
                     if (数据采集.SelectedIndex == 1)
                     {
-                        MK_RW3_Str = "读取AO通道上电初值";
+                        MK_RW3_Str = "读取AO输出绑定AI";
                         MK_RW3_RW[0] = COMM_Control.MY_Addr;
                         MK_RW3_RW[1] = (byte)MODBUS.Function.读取保持寄存器;
                         MK_RW3_RW[2] = 0xB0;

@@ -93,6 +93,7 @@ class Module:
         r[0x07] = 253             # 25.3 degC
         r[0x10] = addr
         r[0x11] = 3               # 9600
+        r[0x1D] = {11: 10, 12: 5, 13: 6}.get(mtype, 0)   # channel count of 10TD / 5TH / 6MW
         self.regs = r
 
     @property

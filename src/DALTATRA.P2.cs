@@ -336,7 +336,7 @@ namespace DALTATRA
                         if (选中(AO工作模式框()[i], r[i] >> 8)) MK.ucAO_Mode[i] = (byte)(r[i] >> 8);
                         break;
                     case 0xA0://上电初值原始值，按通道有效输出类型换算
-                        数值(AO上电初值框()[i], (decimal)StrToFloat(AIO_DISPD(AO有效类型(i), (Int16)r[i])));
+                        数值(AO上电初值框()[i], (decimal)StrToFloat(AIO_DISPD(AO输出类型_4I4U(i), (Int16)r[i])));
                         break;
                     case 0xB0:
                         选中(AO绑定AI框()[i], r[i]);
@@ -449,7 +449,7 @@ namespace DALTATRA
                         v = new UInt16[n];
                         for (int i = 0; i < n; i++)
                         {
-                            v[i] = AO原始值(自定义 ? 序号(AO输出类型框()[i]) : 序号(模块设置_ZW_4I4U_AO输出类型), AO上电初值框()[i].Value);
+                            v[i] = AO原始值(自定义 ? 序号(AO输出类型框()[i]) : 序号(模块设置_ZW_4I4U_AO输出类型), 序号(模块设置_ZW_4I4U_AI_420mA模式), AO上电初值框()[i].Value);
                         }
                         起始.Add(0xA0);
                         数据.Add(v);
@@ -613,46 +613,9 @@ namespace DALTATRA
             }
         }
 
-        //AO上电初值的原始值：AIO_DISPD 的反算，12位满量程4096
-        private UInt16 AO原始值(int t, decimal 值)
-        {
-            double v = (double)值;
-            double raw;
-            switch (t)
-            {
-                case 0:
-                    raw = v * 4096 / 20;
-                    break;
-                case 1:
-                    //与 AIO_DISPD 相同，4-20mA模式1 时有 4mA 偏移
-                    raw = 模块设置_ZW_4I4U_AI_420mA模式.SelectedIndex == 1 ? (v - 4) * 4096 / 16 : v * 4096 / 20;
-                    break;
-                case 2:
-                    raw = v * 4096 / 5;
-                    break;
-                case 3:
-                    raw = v * 4096 / 10;
-                    break;
-                case 4:
-                    raw = v * 2048 / 10 + 2048;
-                    break;
-                default:
-                    raw = 0;
-                    break;
-            }
-            raw = Math.Round(raw, MidpointRounding.AwayFromZero);
-            return (UInt16)Math.Max(0, Math.Min(4096, raw));
-        }
         #endregion
 
         #region 设置页控件
-        //通道 i 的 AO 有效输出类型（读回时按 MK）
-        private byte AO有效类型(int i)
-        {
-            bool 自定义 = MK.uiID == MK.ID_ZW_8AO ? MK.ucQAO_Mode == 2 : MK.ucQAO_Mode == 3;
-            return 自定义 ? MK.ucAO_GNZL[i] : MK.ucQAO_GNZL;
-        }
-
         //MB4AI 页的 AI输入类型选择框（0x19）
         private ComboBox MB4AI输入类型框()
         {

@@ -164,11 +164,17 @@ namespace DALTATRA
         {
             NumericUpDown[] K = { 数据采集_ZW_4I4U_AO0K, 数据采集_ZW_4I4U_AO1K, 数据采集_ZW_4I4U_AO2K, 数据采集_ZW_4I4U_AO3K,
                                   数据采集_ZW_4I4U_AO4K, 数据采集_ZW_4I4U_AO5K, 数据采集_ZW_4I4U_AO6K, 数据采集_ZW_4I4U_AO7K };
-            double v = (double)K[n].Value, raw;
-            switch (AO输出类型_4I4U(n))
+            return AO原始值(AO输出类型_4I4U(n), MK.ucQAI_SF, K[n].Value);
+        }
+
+        //AO 原始值：AIO_DISPD 的反算（12位，满量程4096），SF = 4-20mA模式（1 时有 4mA 偏移）；设置页的上电初值同样换算
+        private static UInt16 AO原始值(int t, int SF, decimal 值)
+        {
+            double v = (double)值, raw;
+            switch (t)
             {
                 case 1:
-                    raw = MK.ucQAI_SF == 1 ? (v - 4) * 4096 / 16 : v * 4096 / 20;
+                    raw = SF == 1 ? (v - 4) * 4096 / 16 : v * 4096 / 20;
                     break;
                 case 2:
                     raw = v * 4096 / 5;

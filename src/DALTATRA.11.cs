@@ -513,6 +513,13 @@ namespace DALTATRA
             STOP = false;
             SDMK = false;
             通讯定时器.Enabled = false;
+            采集按钮复位();
+            MKSX_CMD();
+        }
+
+        //采集按钮恢复为“采集数据”
+        private void 采集按钮复位()
+        {
             数据采集_ZW_8DI3RO_采集数据.Text = "采集数据";
             数据采集_ZW_4I4U_采集AI数据.Text = "采集数据";
             数据采集_MB4AI_采集数据.Text = "采集数据";
@@ -522,7 +529,6 @@ namespace DALTATRA
             数据采集_ZW_6MW_采集数据.Text = "采集数据";
             数据采集_MB10DI12RO_采集数据.Text = "采集数据";
             数据采集_ZW_8AI1_采集数据.Text = "采集数据";
-            MKSX_CMD();
         }
     }
 }

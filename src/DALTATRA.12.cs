@@ -33,15 +33,7 @@ namespace DALTATRA
             // A collect button may have been left showing its running caption. All of them go back
             // to the idle caption because leaving the tab has already stopped the timer that drove
             // the collection.
-            数据采集_ZW_8DI3RO_采集数据.Text = "采集数据";
-            数据采集_ZW_4I4U_采集AI数据.Text = "采集数据";
-            数据采集_MB4AI_采集数据.Text = "采集数据";
-            数据采集_ZW_4TC_采集数据.Text = "采集数据";
-            数据采集_ZW_1TH_采集数据.Text = "采集数据";
-            数据采集_ZW_5TH_采集数据.Text = "采集数据";
-            数据采集_ZW_6MW_采集数据.Text = "采集数据";
-            数据采集_MB10DI12RO_采集数据.Text = "采集数据";
-            数据采集_ZW_8AI1_采集数据.Text = "采集数据";
+            采集按钮复位();
 
             // Index 0 refreshes module properties, index 1 loads module settings and index 2
             // prepares data collection. Any other index only gets the reset above.

@@ -500,6 +500,7 @@ namespace DALTATRA
             bMK_RLE2 = false;
             bMK_RLE3 = false;
             bMK_RLE4 = false;
+            设置写入复位();
         }
 
         private void 设备类型1_SelectedIndexChanged(object sender, EventArgs e)

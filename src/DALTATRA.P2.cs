@@ -40,7 +40,7 @@ namespace DALTATRA
                     设置写入帧(起始, 数据);
                     k = 0;
                 }
-                return 写任务("写入模块设置", "ML_P2_WALL#" + k, MODBUS.Function.写多个寄存器, 起始[k], 数据[k], 设置写入标志,
+                return 写任务("写入模块设置(0x" + 起始[k].ToString("X2") + ")", "ML_P2_WALL#" + k, MODBUS.Function.写多个寄存器, 起始[k], 数据[k], 设置写入标志,
                     r => 设置写入应答(起始, 数据, k, addr),
                     why =>
                     {
@@ -49,10 +49,16 @@ namespace DALTATRA
                     });
             }
             //没有写入请求（完成、失败或再次点击撤销）：下次写入从第一帧开始
+            设置写入复位();
+            return null;
+        }
+
+        //写入设置的快照作废（ClearSigns 清除全部请求时也调用）
+        private void 设置写入复位()
+        {
             写入起始 = null;
             写入数据 = null;
             写入步 = 0;
-            return null;
         }
 
         private bool 设置读取标志()
@@ -571,6 +577,7 @@ namespace DALTATRA
             UInt16[] c = 数据[k];
             bool 通讯参数改变 = c[0] != addr
                 || (模块通讯参数 != null && 模块通讯参数[0] == addr && (c[1] != 模块通讯参数[1] || c[2] != 模块通讯参数[2]));
+            if (模块通讯参数 != null && 模块通讯参数[0] == addr) 模块通讯参数 = c;
             设置写入结束();
             主窗口状态_通讯接收状态.Text = "写入模块设置成功！" + (通讯参数改变 ? "（通讯参数重新上电后生效）" : "");
         }

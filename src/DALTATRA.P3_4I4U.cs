@@ -91,7 +91,7 @@ namespace DALTATRA
                         default: DIO显示_4I4U(r); break;
                     }
                     bMK_P3_4I4U_CJCX = 两帧 && !bMK_P3_4I4U_CJCX;
-                }, null);
+                }, why => bMK_P3_4I4U_CJCX = false);     //失败后新一轮从第一帧开始
         }
 
         //AI 通道输入类型：全局类型为“通道自定义”时取各通道的类型

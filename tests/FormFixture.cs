@@ -41,16 +41,22 @@ namespace DALTATRA.Tests
             if (standIn.StandardOutput.ReadLine() != "ready") throw new Exception("stand-in did not start");
 
             var started = new ManualResetEvent(false);
+            Exception failed = null;
             ui = new Thread(() =>
             {
-                Form = new DALTATRA();
-                Form.Shown += (s, e) => started.Set();
-                Application.Run(Form);
+                try
+                {
+                    Form = new DALTATRA();
+                    Form.Shown += (s, e) => started.Set();
+                    Application.Run(Form);
+                }
+                catch (Exception ex) { failed = ex; started.Set(); }
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
             ui.Start();
-            if (!started.WaitOne(30000)) throw new Exception("form did not start");
+            // the first window on a new machine can be slow (font caches)
+            if (!started.WaitOne(180000) || failed != null) throw new Exception("form did not start", failed);
             UI(() =>
             {
                 Dialog = new 串口设置(Form, Form.hsComm);

@@ -56,7 +56,11 @@ namespace DALTATRA.Tests
             ui.IsBackground = true;
             ui.Start();
             // the first window on a new machine can be slow (font caches)
-            if (!started.WaitOne(180000) || failed != null) throw new Exception("form did not start", failed);
+            if (!started.WaitOne(180000) || failed != null)
+            {
+                standIn.Kill();
+                throw new Exception("form did not start", failed);
+            }
             UI(() =>
             {
                 Dialog = new 串口设置(Form, Form.hsComm);

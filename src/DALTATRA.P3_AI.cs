@@ -14,7 +14,7 @@ namespace DALTATRA
             return AI命令任务();
         }
 
-        #region 单次命令：RO写入、计数器预置、校准、修正（寄存器见 map.md 命令表）
+        #region 单次命令：RO写入、计数器预置、校准、修正
         /// <summary>
         /// 按声明顺序取第一个待发的单次命令；标志在成功或最后一次失败后清除
         /// </summary>

@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 # Stand-in for the RS-485 Modbus RTU I/O modules, which we lack.
-# It serves one or more modules on a pseudo-terminal, following the one register
-# map of the spec (map.md; FC 0x03 / 0x06 / 0x10, CRC-16/MODBUS, exceptions 01/02/03).
+# It serves one or more modules on a pseudo-terminal: the registers of BLOCKS below, with the
+# write behaviour noted here (FC 0x03 / 0x06 / 0x10, CRC-16/MODBUS, exceptions 01/02/03).
 # Python 3, standard library only.
 #
 # Usage:

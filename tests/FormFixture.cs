@@ -79,7 +79,9 @@ namespace DALTATRA.Tests
         public void Dispose()
         {
             try { UI(() => Form.Close()); } catch (Exception) { }
-            try { standIn.Kill(); } catch (Exception) { }
+            try { standIn.Kill(); standIn.WaitForExit(); } catch (Exception) { }
+            // the killed stand-in cannot remove its link itself
+            File.Delete(Port);
         }
 
         // ---- the form, on its UI thread ----

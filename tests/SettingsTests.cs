@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DALTATRA.Tests
 {
-    // Settings pages (issue 3): 读取设置 / 写入设置 of each page against the stand-in.
+    // Settings pages: 读取设置 / 写入设置 of each page against the stand-in.
     [Collection("form")]
     public class SettingsTests
     {

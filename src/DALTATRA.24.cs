@@ -66,8 +66,9 @@ namespace DALTATRA
         public DALTATRA zck { get; set; }
 
 
-        private bool Listening = false;                             //是否没有执行完invoke相关操作 
-        private bool Closing = false;                               //是否正在关闭串口，执行Application.DoEvents，并阻止再次invoke
+        private volatile bool Listening = false;                    //是否没有执行完invoke相关操作 
+        private volatile bool Closing = false;                      //是否正在关闭串口，执行Application.DoEvents，并阻止再次invoke
+        private readonly object closeLock = new object();           //Closing 与 Listening 的检查与设置同步
 
         //开机初始化,读取串行口名
         //输入：无
@@ -170,7 +171,10 @@ namespace DALTATRA
         {
             if (comm.IsOpen == true)
             {
-                Closing = true;
+                lock (closeLock)
+                {
+                    Closing = true;
+                }
                 while (Listening) Application.DoEvents();
                 comm.Close();
                 comm.Dispose();
@@ -189,14 +193,20 @@ namespace DALTATRA
         private void comm_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             // Once Closing is set, the handler skips reading so that COMM_Close can finish closing
-            // the port.
-            if (!Closing)
+            // the port. Closing is checked and Listening set under closeLock, so COMM_Close either
+            // waits for this handler or the handler sees Closing.
+            bool start;
+            lock (closeLock)
+            {
+                start = !Closing;
+                if (start) Listening = true;                          //设置标记，说明我已经开始处理数据，一会儿要使用系统UI的。
+            }
+            if (start)
             {
                 try
                 {
-                    // COMM_Close spins on this flag with DoEvents, so it must be cleared in the
+                    // COMM_Close spins on Listening with DoEvents, so it must be cleared in the
                     // finally block or closing would wait forever.
-                    Listening = true;                                      //设置标记，说明我已经开始处理数据，一会儿要使用系统UI的。
                     int n = comm.BytesToRead;
                     // Data is read only once at least RX_LEN_JS bytes are waiting; with RX_LEN_JS
                     // at 0 every DataReceived event reads, and otherwise smaller arrivals stay in

@@ -7,8 +7,6 @@ using System.ComponentModel.Design.Serialization;
 using System.ServiceProcess;
 using System.Resources;
 using SplitContainerEx;
-
-using SplitContainerEx;
 namespace DALTATRA
 {
     public partial class DALTATRA

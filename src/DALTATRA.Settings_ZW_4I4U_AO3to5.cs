@@ -2,7 +2,6 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Security.Principal;
-using Word = System.Reflection.Missing;
 
 namespace DALTATRA
 {

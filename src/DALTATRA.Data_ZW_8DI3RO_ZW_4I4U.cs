@@ -78,7 +78,7 @@ namespace DALTATRA
 				{
 					// The address is read from the text box each time. Text that is not a number
 					// from 0 to 255 throws here, before BZ_Init runs.
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_8DI3RO_YZ0 = true;	// 只对数据采集进行预置
 				}
@@ -93,7 +93,7 @@ namespace DALTATRA
 			{
 				if(ML_P3_8DI3RO_YZ1 == false)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_8DI3RO_YZ1 = true;	// 只对数据采集进行预置
 				}
@@ -108,7 +108,7 @@ namespace DALTATRA
 			{
 				if(ML_P3_8DI3RO_YZ2 == false)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_8DI3RO_YZ2 = true;	// 只对数据采集进行预置
 				}
@@ -123,7 +123,7 @@ namespace DALTATRA
 			{
 				if(ML_P3_8DI3RO_YZ3 == false)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_8DI3RO_YZ3 = true;	// 只对数据采集进行预置
 				}
@@ -152,7 +152,7 @@ namespace DALTATRA
 			{
 				if(COMM_Control.MY_Com_OK ==true)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					数据采集_ZW_4I4U_采集AI数据.Text = "正在采集数据";
 					BZ_Init();
 					ML_P3_4I4U_RALL = true;
@@ -177,7 +177,7 @@ namespace DALTATRA
 			{
 				if(COMM_Control.MY_Com_OK ==true)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					// WALL is set before the eight ValueChanged calls. Each call only clamps its
 					// channel's value to the current output mode before the write goes out.
@@ -210,7 +210,7 @@ namespace DALTATRA
 			{
 				if(COMM_Control.MY_Com_OK ==true)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_4I4U_WAO0 = true;
 					数据采集_ZW_4I4U_AO0K_ValueChanged(null, null);
@@ -232,7 +232,7 @@ namespace DALTATRA
 			{
 				if(COMM_Control.MY_Com_OK ==true)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_4I4U_WAO1 = true;
 					数据采集_ZW_4I4U_AO1K_ValueChanged(null, null);
@@ -255,7 +255,7 @@ namespace DALTATRA
 			{
 				if(COMM_Control.MY_Com_OK ==true)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_4I4U_WAO2 = true;
 					数据采集_ZW_4I4U_AO2K_ValueChanged(null, null);
@@ -277,7 +277,7 @@ namespace DALTATRA
 			{
 				if(COMM_Control.MY_Com_OK ==true)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_4I4U_WAO3 = true;
 					数据采集_ZW_4I4U_AO3K_ValueChanged(null, null);
@@ -299,7 +299,7 @@ namespace DALTATRA
 			{
 				if(COMM_Control.MY_Com_OK ==true)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_4I4U_WAO4 = true;
 					数据采集_ZW_4I4U_AO4K_ValueChanged(null, null);
@@ -321,7 +321,7 @@ namespace DALTATRA
 			{
 				if(COMM_Control.MY_Com_OK ==true)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_4I4U_WAO5 = true;
 					数据采集_ZW_4I4U_AO5K_ValueChanged(null, null);
@@ -344,7 +344,7 @@ namespace DALTATRA
 			{
 				if(COMM_Control.MY_Com_OK ==true)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_4I4U_WAO6 = true;
 					数据采集_ZW_4I4U_AO6K_ValueChanged(null, null);
@@ -366,7 +366,7 @@ namespace DALTATRA
 			{
 				if(COMM_Control.MY_Com_OK ==true)
 				{
-					COMM_Control.MY_Addr =(byte)System.Convert.ToByte(本机地址.Text);
+					COMM_Control.MY_Addr =System.Convert.ToByte(本机地址.Text);
 					BZ_Init();
 					ML_P3_4I4U_WAO7 = true;
 					数据采集_ZW_4I4U_AO7K_ValueChanged(null, null);

@@ -320,23 +320,23 @@ namespace DALTATRA
                     模块设置_ZW_4I4U_AO工作模式.SelectedIndex = MK.ucQAO_Mode;
                     // Each element is converted to a list index. The value must fit the items
                     // currently held by that channel's combo box.
-                    模块设置_ZW_4I4U_AO0工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[0]);
-                    模块设置_ZW_4I4U_AO1工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[1]);
-                    模块设置_ZW_4I4U_AO2工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[2]);
-                    模块设置_ZW_4I4U_AO3工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[3]);
-                    模块设置_ZW_4I4U_AO4工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[4]);
-                    模块设置_ZW_4I4U_AO5工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[5]);
-                    模块设置_ZW_4I4U_AO6工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[6]);
-                    模块设置_ZW_4I4U_AO7工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[7]);
+                    模块设置_ZW_4I4U_AO0工作模式.SelectedIndex = MK.ucAO_Mode[0];
+                    模块设置_ZW_4I4U_AO1工作模式.SelectedIndex = MK.ucAO_Mode[1];
+                    模块设置_ZW_4I4U_AO2工作模式.SelectedIndex = MK.ucAO_Mode[2];
+                    模块设置_ZW_4I4U_AO3工作模式.SelectedIndex = MK.ucAO_Mode[3];
+                    模块设置_ZW_4I4U_AO4工作模式.SelectedIndex = MK.ucAO_Mode[4];
+                    模块设置_ZW_4I4U_AO5工作模式.SelectedIndex = MK.ucAO_Mode[5];
+                    模块设置_ZW_4I4U_AO6工作模式.SelectedIndex = MK.ucAO_Mode[6];
+                    模块设置_ZW_4I4U_AO7工作模式.SelectedIndex = MK.ucAO_Mode[7];
 
-                    模块设置_ZW_4I4U_AO0输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[0]);
-                    模块设置_ZW_4I4U_AO1输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[1]);
-                    模块设置_ZW_4I4U_AO2输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[2]);
-                    模块设置_ZW_4I4U_AO3输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[3]);
-                    模块设置_ZW_4I4U_AO4输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[4]);
-                    模块设置_ZW_4I4U_AO5输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[5]);
-                    模块设置_ZW_4I4U_AO6输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[6]);
-                    模块设置_ZW_4I4U_AO7输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[7]);
+                    模块设置_ZW_4I4U_AO0输出类型.SelectedIndex = MK.ucAO_GNZL[0];
+                    模块设置_ZW_4I4U_AO1输出类型.SelectedIndex = MK.ucAO_GNZL[1];
+                    模块设置_ZW_4I4U_AO2输出类型.SelectedIndex = MK.ucAO_GNZL[2];
+                    模块设置_ZW_4I4U_AO3输出类型.SelectedIndex = MK.ucAO_GNZL[3];
+                    模块设置_ZW_4I4U_AO4输出类型.SelectedIndex = MK.ucAO_GNZL[4];
+                    模块设置_ZW_4I4U_AO5输出类型.SelectedIndex = MK.ucAO_GNZL[5];
+                    模块设置_ZW_4I4U_AO6输出类型.SelectedIndex = MK.ucAO_GNZL[6];
+                    模块设置_ZW_4I4U_AO7输出类型.SelectedIndex = MK.ucAO_GNZL[7];
 
                     // The output global panel is placed at x=380, to the right of the input global
                     // panel. On ZW_8O it moves to 185 because no input panel is shown there.
@@ -437,23 +437,23 @@ namespace DALTATRA
 
                     模块设置_ZW_4I4U_AO输出类型.SelectedIndex = MK.ucQAO_GNZL;
                     模块设置_ZW_4I4U_AO工作模式.SelectedIndex = MK.ucQAO_Mode;
-                    模块设置_ZW_4I4U_AO0工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[0]);
-                    模块设置_ZW_4I4U_AO1工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[1]);
-                    模块设置_ZW_4I4U_AO2工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[2]);
-                    模块设置_ZW_4I4U_AO3工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[3]);
-                    模块设置_ZW_4I4U_AO4工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[4]);
-                    模块设置_ZW_4I4U_AO5工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[5]);
-                    模块设置_ZW_4I4U_AO6工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[6]);
-                    模块设置_ZW_4I4U_AO7工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[7]);
+                    模块设置_ZW_4I4U_AO0工作模式.SelectedIndex = MK.ucAO_Mode[0];
+                    模块设置_ZW_4I4U_AO1工作模式.SelectedIndex = MK.ucAO_Mode[1];
+                    模块设置_ZW_4I4U_AO2工作模式.SelectedIndex = MK.ucAO_Mode[2];
+                    模块设置_ZW_4I4U_AO3工作模式.SelectedIndex = MK.ucAO_Mode[3];
+                    模块设置_ZW_4I4U_AO4工作模式.SelectedIndex = MK.ucAO_Mode[4];
+                    模块设置_ZW_4I4U_AO5工作模式.SelectedIndex = MK.ucAO_Mode[5];
+                    模块设置_ZW_4I4U_AO6工作模式.SelectedIndex = MK.ucAO_Mode[6];
+                    模块设置_ZW_4I4U_AO7工作模式.SelectedIndex = MK.ucAO_Mode[7];
 
-                    模块设置_ZW_4I4U_AO0输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[0]);
-                    模块设置_ZW_4I4U_AO1输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[1]);
-                    模块设置_ZW_4I4U_AO2输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[2]);
-                    模块设置_ZW_4I4U_AO3输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[3]);
-                    模块设置_ZW_4I4U_AO4输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[4]);
-                    模块设置_ZW_4I4U_AO5输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[5]);
-                    模块设置_ZW_4I4U_AO6输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[6]);
-                    模块设置_ZW_4I4U_AO7输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[7]);
+                    模块设置_ZW_4I4U_AO0输出类型.SelectedIndex = MK.ucAO_GNZL[0];
+                    模块设置_ZW_4I4U_AO1输出类型.SelectedIndex = MK.ucAO_GNZL[1];
+                    模块设置_ZW_4I4U_AO2输出类型.SelectedIndex = MK.ucAO_GNZL[2];
+                    模块设置_ZW_4I4U_AO3输出类型.SelectedIndex = MK.ucAO_GNZL[3];
+                    模块设置_ZW_4I4U_AO4输出类型.SelectedIndex = MK.ucAO_GNZL[4];
+                    模块设置_ZW_4I4U_AO5输出类型.SelectedIndex = MK.ucAO_GNZL[5];
+                    模块设置_ZW_4I4U_AO6输出类型.SelectedIndex = MK.ucAO_GNZL[6];
+                    模块设置_ZW_4I4U_AO7输出类型.SelectedIndex = MK.ucAO_GNZL[7];
 
                     // Only modes 0 to 2 are handled here. Mode 2 opens the custom-output panel,
                     // and any other value leaves it unchanged.
@@ -514,23 +514,23 @@ namespace DALTATRA
 
                     模块设置_ZW_4I4U_AO输出类型.SelectedIndex = MK.ucQAO_GNZL;
                     模块设置_ZW_4I4U_AO工作模式.SelectedIndex = MK.ucQAO_Mode;
-                    模块设置_ZW_4I4U_AO0工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[0]);
-                    模块设置_ZW_4I4U_AO1工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[1]);
-                    模块设置_ZW_4I4U_AO2工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[2]);
-                    模块设置_ZW_4I4U_AO3工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[3]);
-                    模块设置_ZW_4I4U_AO4工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[4]);
-                    模块设置_ZW_4I4U_AO5工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[5]);
-                    模块设置_ZW_4I4U_AO6工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[6]);
-                    模块设置_ZW_4I4U_AO7工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[7]);
+                    模块设置_ZW_4I4U_AO0工作模式.SelectedIndex = MK.ucAO_Mode[0];
+                    模块设置_ZW_4I4U_AO1工作模式.SelectedIndex = MK.ucAO_Mode[1];
+                    模块设置_ZW_4I4U_AO2工作模式.SelectedIndex = MK.ucAO_Mode[2];
+                    模块设置_ZW_4I4U_AO3工作模式.SelectedIndex = MK.ucAO_Mode[3];
+                    模块设置_ZW_4I4U_AO4工作模式.SelectedIndex = MK.ucAO_Mode[4];
+                    模块设置_ZW_4I4U_AO5工作模式.SelectedIndex = MK.ucAO_Mode[5];
+                    模块设置_ZW_4I4U_AO6工作模式.SelectedIndex = MK.ucAO_Mode[6];
+                    模块设置_ZW_4I4U_AO7工作模式.SelectedIndex = MK.ucAO_Mode[7];
 
-                    模块设置_ZW_4I4U_AO0输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[0]);
-                    模块设置_ZW_4I4U_AO1输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[1]);
-                    模块设置_ZW_4I4U_AO2输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[2]);
-                    模块设置_ZW_4I4U_AO3输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[3]);
-                    模块设置_ZW_4I4U_AO4输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[4]);
-                    模块设置_ZW_4I4U_AO5输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[5]);
-                    模块设置_ZW_4I4U_AO6输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[6]);
-                    模块设置_ZW_4I4U_AO7输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[7]);
+                    模块设置_ZW_4I4U_AO0输出类型.SelectedIndex = MK.ucAO_GNZL[0];
+                    模块设置_ZW_4I4U_AO1输出类型.SelectedIndex = MK.ucAO_GNZL[1];
+                    模块设置_ZW_4I4U_AO2输出类型.SelectedIndex = MK.ucAO_GNZL[2];
+                    模块设置_ZW_4I4U_AO3输出类型.SelectedIndex = MK.ucAO_GNZL[3];
+                    模块设置_ZW_4I4U_AO4输出类型.SelectedIndex = MK.ucAO_GNZL[4];
+                    模块设置_ZW_4I4U_AO5输出类型.SelectedIndex = MK.ucAO_GNZL[5];
+                    模块设置_ZW_4I4U_AO6输出类型.SelectedIndex = MK.ucAO_GNZL[6];
+                    模块设置_ZW_4I4U_AO7输出类型.SelectedIndex = MK.ucAO_GNZL[7];
 
                     switch (MK.ucQAI_GNZLB)
                     {

@@ -411,14 +411,14 @@ namespace DALTATRA
             {
                 模块设置_ZW_4I4U_AI输入自定义.Visible = true;
 
-                模块设置_ZW_4I4U_AI_通道0.SelectedIndex = Convert.ToInt16(MK.ucAI_GNZL[0]);
-                模块设置_ZW_4I4U_AI_通道1.SelectedIndex = Convert.ToInt16(MK.ucAI_GNZL[1]);
-                模块设置_ZW_4I4U_AI_通道2.SelectedIndex = Convert.ToInt16(MK.ucAI_GNZL[2]);
-                模块设置_ZW_4I4U_AI_通道3.SelectedIndex = Convert.ToInt16(MK.ucAI_GNZL[3]);
-                模块设置_ZW_4I4U_AI_通道4.SelectedIndex = Convert.ToInt16(MK.ucAI_GNZL[4]);
-                模块设置_ZW_4I4U_AI_通道5.SelectedIndex = Convert.ToInt16(MK.ucAI_GNZL[5]);
-                模块设置_ZW_4I4U_AI_通道6.SelectedIndex = Convert.ToInt16(MK.ucAI_GNZL[6]);
-                模块设置_ZW_4I4U_AI_通道7.SelectedIndex = Convert.ToInt16(MK.ucAI_GNZL[7]);
+                模块设置_ZW_4I4U_AI_通道0.SelectedIndex = MK.ucAI_GNZL[0];
+                模块设置_ZW_4I4U_AI_通道1.SelectedIndex = MK.ucAI_GNZL[1];
+                模块设置_ZW_4I4U_AI_通道2.SelectedIndex = MK.ucAI_GNZL[2];
+                模块设置_ZW_4I4U_AI_通道3.SelectedIndex = MK.ucAI_GNZL[3];
+                模块设置_ZW_4I4U_AI_通道4.SelectedIndex = MK.ucAI_GNZL[4];
+                模块设置_ZW_4I4U_AI_通道5.SelectedIndex = MK.ucAI_GNZL[5];
+                模块设置_ZW_4I4U_AI_通道6.SelectedIndex = MK.ucAI_GNZL[6];
+                模块设置_ZW_4I4U_AI_通道7.SelectedIndex = MK.ucAI_GNZL[7];
             }
             else
             {
@@ -442,15 +442,15 @@ namespace DALTATRA
                     模块设置_ZW_4I4U_AO输出自定义.Visible = true;
                     // The per-channel lists are filled from MK.ucAO_Mode and MK.ucAO_GNZL. Their
                     // stored values must be valid list indexes, or setting SelectedIndex throws.
-                    模块设置_ZW_4I4U_AO0工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[0]);
-                    模块设置_ZW_4I4U_AO1工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[1]);
-                    模块设置_ZW_4I4U_AO2工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[2]);
-                    模块设置_ZW_4I4U_AO3工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[3]);
+                    模块设置_ZW_4I4U_AO0工作模式.SelectedIndex = MK.ucAO_Mode[0];
+                    模块设置_ZW_4I4U_AO1工作模式.SelectedIndex = MK.ucAO_Mode[1];
+                    模块设置_ZW_4I4U_AO2工作模式.SelectedIndex = MK.ucAO_Mode[2];
+                    模块设置_ZW_4I4U_AO3工作模式.SelectedIndex = MK.ucAO_Mode[3];
 
-                    模块设置_ZW_4I4U_AO0输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[0]);
-                    模块设置_ZW_4I4U_AO1输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[1]);
-                    模块设置_ZW_4I4U_AO2输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[2]);
-                    模块设置_ZW_4I4U_AO3输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[3]);
+                    模块设置_ZW_4I4U_AO0输出类型.SelectedIndex = MK.ucAO_GNZL[0];
+                    模块设置_ZW_4I4U_AO1输出类型.SelectedIndex = MK.ucAO_GNZL[1];
+                    模块设置_ZW_4I4U_AO2输出类型.SelectedIndex = MK.ucAO_GNZL[2];
+                    模块设置_ZW_4I4U_AO3输出类型.SelectedIndex = MK.ucAO_GNZL[3];
                 }
                 else
                 {
@@ -464,23 +464,23 @@ namespace DALTATRA
                     模块设置_ZW_4I4U_AO输出自定义.Visible = true;
                     // This branch fills all eight AO channels, so MK.ucAO_Mode and MK.ucAO_GNZL
                     // need at least eight entries for device type 23.
-                    模块设置_ZW_4I4U_AO0工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[0]);
-                    模块设置_ZW_4I4U_AO1工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[1]);
-                    模块设置_ZW_4I4U_AO2工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[2]);
-                    模块设置_ZW_4I4U_AO3工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[3]);
-                    模块设置_ZW_4I4U_AO4工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[4]);
-                    模块设置_ZW_4I4U_AO5工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[5]);
-                    模块设置_ZW_4I4U_AO6工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[6]);
-                    模块设置_ZW_4I4U_AO7工作模式.SelectedIndex = Convert.ToInt16(MK.ucAO_Mode[7]);
+                    模块设置_ZW_4I4U_AO0工作模式.SelectedIndex = MK.ucAO_Mode[0];
+                    模块设置_ZW_4I4U_AO1工作模式.SelectedIndex = MK.ucAO_Mode[1];
+                    模块设置_ZW_4I4U_AO2工作模式.SelectedIndex = MK.ucAO_Mode[2];
+                    模块设置_ZW_4I4U_AO3工作模式.SelectedIndex = MK.ucAO_Mode[3];
+                    模块设置_ZW_4I4U_AO4工作模式.SelectedIndex = MK.ucAO_Mode[4];
+                    模块设置_ZW_4I4U_AO5工作模式.SelectedIndex = MK.ucAO_Mode[5];
+                    模块设置_ZW_4I4U_AO6工作模式.SelectedIndex = MK.ucAO_Mode[6];
+                    模块设置_ZW_4I4U_AO7工作模式.SelectedIndex = MK.ucAO_Mode[7];
 
-                    模块设置_ZW_4I4U_AO0输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[0]);
-                    模块设置_ZW_4I4U_AO1输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[1]);
-                    模块设置_ZW_4I4U_AO2输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[2]);
-                    模块设置_ZW_4I4U_AO3输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[3]);
-                    模块设置_ZW_4I4U_AO4输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[4]);
-                    模块设置_ZW_4I4U_AO5输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[5]);
-                    模块设置_ZW_4I4U_AO6输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[6]);
-                    模块设置_ZW_4I4U_AO7输出类型.SelectedIndex = Convert.ToInt16(MK.ucAO_GNZL[7]);
+                    模块设置_ZW_4I4U_AO0输出类型.SelectedIndex = MK.ucAO_GNZL[0];
+                    模块设置_ZW_4I4U_AO1输出类型.SelectedIndex = MK.ucAO_GNZL[1];
+                    模块设置_ZW_4I4U_AO2输出类型.SelectedIndex = MK.ucAO_GNZL[2];
+                    模块设置_ZW_4I4U_AO3输出类型.SelectedIndex = MK.ucAO_GNZL[3];
+                    模块设置_ZW_4I4U_AO4输出类型.SelectedIndex = MK.ucAO_GNZL[4];
+                    模块设置_ZW_4I4U_AO5输出类型.SelectedIndex = MK.ucAO_GNZL[5];
+                    模块设置_ZW_4I4U_AO6输出类型.SelectedIndex = MK.ucAO_GNZL[6];
+                    模块设置_ZW_4I4U_AO7输出类型.SelectedIndex = MK.ucAO_GNZL[7];
                 }
                 else
                 {

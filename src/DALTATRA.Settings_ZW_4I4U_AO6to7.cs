@@ -16,28 +16,24 @@ namespace DALTATRA
 		{
 			// For device types 4 and 22, the per-channel output type applies at work mode index 3.
 			// Device type 23 uses index 2 instead (see below).
-			bool flag = this.设备类型.SelectedIndex == 4 || this.设备类型.SelectedIndex == 22;
-			if (flag)
+			if (this.设备类型.SelectedIndex == 4 || this.设备类型.SelectedIndex == 22)
 			{
 				// Mode index 3 reads this channel's own output type; any other mode reads the
 				// shared AO output type.
-				bool flag2 = this.模块设置_ZW_4I4U_AO工作模式.SelectedIndex == 3;
-				if (flag2)
+				if (this.模块设置_ZW_4I4U_AO工作模式.SelectedIndex == 3)
 				{
 					switch (this.模块设置_ZW_4I4U_AO6输出类型.SelectedIndex)
 					{
 					// Index 0 allows 0 to 20, so 25 becomes 20 and -3 becomes 0.
 					case 0:
 					{
-						bool flag3 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m;
-						if (flag3)
+						if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m)
 						{
 							this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 20m;
 						}
 						else
 						{
-							bool flag4 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-							if (flag4)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 							}
@@ -47,15 +43,13 @@ namespace DALTATRA
 					// Index 1 has a raised floor, 4 to 20, so 2 becomes 4.
 					case 1:
 					{
-						bool flag5 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m;
-						if (flag5)
+						if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m)
 						{
 							this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 20m;
 						}
 						else
 						{
-							bool flag6 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 4m;
-							if (flag6)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 4m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 4m;
 							}
@@ -65,15 +59,13 @@ namespace DALTATRA
 					// Index 2 allows 0 to 5.
 					case 2:
 					{
-						bool flag7 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 5m;
-						if (flag7)
+						if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 5m)
 						{
 							this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 5m;
 						}
 						else
 						{
-							bool flag8 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-							if (flag8)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 							}
@@ -83,15 +75,13 @@ namespace DALTATRA
 					// Index 3 allows 0 to 10.
 					case 3:
 					{
-						bool flag9 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m;
-						if (flag9)
+						if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m)
 						{
 							this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 10m;
 						}
 						else
 						{
-							bool flag10 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-							if (flag10)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 							}
@@ -112,15 +102,13 @@ namespace DALTATRA
 					{
 					case 0:
 					{
-						bool flag11 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m;
-						if (flag11)
+						if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m)
 						{
 							this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 20m;
 						}
 						else
 						{
-							bool flag12 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-							if (flag12)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 							}
@@ -129,15 +117,13 @@ namespace DALTATRA
 					}
 					case 1:
 					{
-						bool flag13 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m;
-						if (flag13)
+						if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m)
 						{
 							this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 20m;
 						}
 						else
 						{
-							bool flag14 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 4m;
-							if (flag14)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 4m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 4m;
 							}
@@ -146,15 +132,13 @@ namespace DALTATRA
 					}
 					case 2:
 					{
-						bool flag15 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 5m;
-						if (flag15)
+						if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 5m)
 						{
 							this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 5m;
 						}
 						else
 						{
-							bool flag16 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-							if (flag16)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 							}
@@ -163,15 +147,13 @@ namespace DALTATRA
 					}
 					case 3:
 					{
-						bool flag17 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m;
-						if (flag17)
+						if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m)
 						{
 							this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 10m;
 						}
 						else
 						{
-							bool flag18 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-							if (flag18)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 							}
@@ -188,13 +170,11 @@ namespace DALTATRA
 			{
 				// Only device type 23 reaches a clamp here; every other type that is not 4 or 22
 				// passes through unchanged.
-				bool flag19 = this.设备类型.SelectedIndex != 23;
-				if (!flag19)
+				if (this.设备类型.SelectedIndex == 23)
 				{
 					// Device type 23 switches to the per-channel output type at work mode index 2,
 					// not 3.
-					bool flag20 = this.模块设置_ZW_4I4U_AO工作模式.SelectedIndex == 2;
-					if (flag20)
+					if (this.模块设置_ZW_4I4U_AO工作模式.SelectedIndex == 2)
 					{
 						// Unlike the table for types 4 and 22, this one has no default. An output
 						// type index outside 0 to 4, or -1, leaves the value unclamped.
@@ -202,15 +182,13 @@ namespace DALTATRA
 						{
 						case 0:
 						{
-							bool flag21 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m;
-							if (flag21)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 20m;
 							}
 							else
 							{
-								bool flag22 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-								if (flag22)
+								if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 								}
@@ -219,15 +197,13 @@ namespace DALTATRA
 						}
 						case 1:
 						{
-							bool flag23 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m;
-							if (flag23)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 20m;
 							}
 							else
 							{
-								bool flag24 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 4m;
-								if (flag24)
+								if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 4m)
 								{
 									this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 4m;
 								}
@@ -236,15 +212,13 @@ namespace DALTATRA
 						}
 						case 2:
 						{
-							bool flag25 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 5m;
-							if (flag25)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 5m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 5m;
 							}
 							else
 							{
-								bool flag26 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-								if (flag26)
+								if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 								}
@@ -253,15 +227,13 @@ namespace DALTATRA
 						}
 						case 3:
 						{
-							bool flag27 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m;
-							if (flag27)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 10m;
 							}
 							else
 							{
-								bool flag28 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-								if (flag28)
+								if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 								}
@@ -272,15 +244,13 @@ namespace DALTATRA
 						// value survives only under this type.
 						case 4:
 						{
-							bool flag29 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m;
-							if (flag29)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 10m;
 							}
 							else
 							{
-								bool flag30 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < -10m;
-								if (flag30)
+								if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < -10m)
 								{
 									// The control's Minimum must admit -10, because NumericUpDown
 									// throws when Value is set outside Minimum and Maximum.
@@ -298,15 +268,13 @@ namespace DALTATRA
 						{
 						case 0:
 						{
-							bool flag31 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m;
-							if (flag31)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 20m;
 							}
 							else
 							{
-								bool flag32 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-								if (flag32)
+								if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 								}
@@ -315,15 +283,13 @@ namespace DALTATRA
 						}
 						case 1:
 						{
-							bool flag33 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m;
-							if (flag33)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 20m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 20m;
 							}
 							else
 							{
-								bool flag34 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 4m;
-								if (flag34)
+								if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 4m)
 								{
 									this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 4m;
 								}
@@ -332,15 +298,13 @@ namespace DALTATRA
 						}
 						case 2:
 						{
-							bool flag35 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 5m;
-							if (flag35)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 5m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 5m;
 							}
 							else
 							{
-								bool flag36 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-								if (flag36)
+								if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 								}
@@ -349,15 +313,13 @@ namespace DALTATRA
 						}
 						case 3:
 						{
-							bool flag37 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m;
-							if (flag37)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 10m;
 							}
 							else
 							{
-								bool flag38 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m;
-								if (flag38)
+								if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 0m;
 								}
@@ -366,15 +328,13 @@ namespace DALTATRA
 						}
 						case 4:
 						{
-							bool flag39 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m;
-							if (flag39)
+							if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value > 10m)
 							{
 								this.模块设置_ZW_4I4U_AO通道6上电初值.Value = 10m;
 							}
 							else
 							{
-								bool flag40 = this.模块设置_ZW_4I4U_AO通道6上电初值.Value < -10m;
-								if (flag40)
+								if (this.模块设置_ZW_4I4U_AO通道6上电初值.Value < -10m)
 								{
 									this.模块设置_ZW_4I4U_AO通道6上电初值.Value = -10m;
 								}
@@ -393,25 +353,21 @@ namespace DALTATRA
 		/// </summary>
 		private void 模块设置_ZW_4I4U_AO通道7上电初值_ValueChanged(object sender, EventArgs e)
 		{
-			bool flag = this.设备类型.SelectedIndex == 4 || this.设备类型.SelectedIndex == 22;
-			if (flag)
+			if (this.设备类型.SelectedIndex == 4 || this.设备类型.SelectedIndex == 22)
 			{
-				bool flag2 = this.模块设置_ZW_4I4U_AO工作模式.SelectedIndex == 3;
-				if (flag2)
+				if (this.模块设置_ZW_4I4U_AO工作模式.SelectedIndex == 3)
 				{
 					switch (this.模块设置_ZW_4I4U_AO7输出类型.SelectedIndex)
 					{
 					case 0:
 					{
-						bool flag3 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m;
-						if (flag3)
+						if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m)
 						{
 							this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 20m;
 						}
 						else
 						{
-							bool flag4 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-							if (flag4)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 							}
@@ -420,15 +376,13 @@ namespace DALTATRA
 					}
 					case 1:
 					{
-						bool flag5 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m;
-						if (flag5)
+						if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m)
 						{
 							this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 20m;
 						}
 						else
 						{
-							bool flag6 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 4m;
-							if (flag6)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 4m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 4m;
 							}
@@ -437,15 +391,13 @@ namespace DALTATRA
 					}
 					case 2:
 					{
-						bool flag7 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 5m;
-						if (flag7)
+						if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 5m)
 						{
 							this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 5m;
 						}
 						else
 						{
-							bool flag8 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-							if (flag8)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 							}
@@ -454,15 +406,13 @@ namespace DALTATRA
 					}
 					case 3:
 					{
-						bool flag9 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m;
-						if (flag9)
+						if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m)
 						{
 							this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 10m;
 						}
 						else
 						{
-							bool flag10 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-							if (flag10)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 							}
@@ -480,15 +430,13 @@ namespace DALTATRA
 					{
 					case 0:
 					{
-						bool flag11 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m;
-						if (flag11)
+						if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m)
 						{
 							this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 20m;
 						}
 						else
 						{
-							bool flag12 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-							if (flag12)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 							}
@@ -497,15 +445,13 @@ namespace DALTATRA
 					}
 					case 1:
 					{
-						bool flag13 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m;
-						if (flag13)
+						if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m)
 						{
 							this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 20m;
 						}
 						else
 						{
-							bool flag14 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 4m;
-							if (flag14)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 4m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 4m;
 							}
@@ -514,15 +460,13 @@ namespace DALTATRA
 					}
 					case 2:
 					{
-						bool flag15 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 5m;
-						if (flag15)
+						if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 5m)
 						{
 							this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 5m;
 						}
 						else
 						{
-							bool flag16 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-							if (flag16)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 							}
@@ -531,15 +475,13 @@ namespace DALTATRA
 					}
 					case 3:
 					{
-						bool flag17 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m;
-						if (flag17)
+						if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m)
 						{
 							this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 10m;
 						}
 						else
 						{
-							bool flag18 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-							if (flag18)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 							}
@@ -554,25 +496,21 @@ namespace DALTATRA
 			}
 			else
 			{
-				bool flag19 = this.设备类型.SelectedIndex != 23;
-				if (!flag19)
+				if (this.设备类型.SelectedIndex == 23)
 				{
-					bool flag20 = this.模块设置_ZW_4I4U_AO工作模式.SelectedIndex == 2;
-					if (flag20)
+					if (this.模块设置_ZW_4I4U_AO工作模式.SelectedIndex == 2)
 					{
 						switch (this.模块设置_ZW_4I4U_AO7输出类型.SelectedIndex)
 						{
 						case 0:
 						{
-							bool flag21 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m;
-							if (flag21)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 20m;
 							}
 							else
 							{
-								bool flag22 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-								if (flag22)
+								if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 								}
@@ -581,15 +519,13 @@ namespace DALTATRA
 						}
 						case 1:
 						{
-							bool flag23 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m;
-							if (flag23)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 20m;
 							}
 							else
 							{
-								bool flag24 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 4m;
-								if (flag24)
+								if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 4m)
 								{
 									this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 4m;
 								}
@@ -598,15 +534,13 @@ namespace DALTATRA
 						}
 						case 2:
 						{
-							bool flag25 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 5m;
-							if (flag25)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 5m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 5m;
 							}
 							else
 							{
-								bool flag26 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-								if (flag26)
+								if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 								}
@@ -615,15 +549,13 @@ namespace DALTATRA
 						}
 						case 3:
 						{
-							bool flag27 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m;
-							if (flag27)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 10m;
 							}
 							else
 							{
-								bool flag28 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-								if (flag28)
+								if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 								}
@@ -632,15 +564,13 @@ namespace DALTATRA
 						}
 						case 4:
 						{
-							bool flag29 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m;
-							if (flag29)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 10m;
 							}
 							else
 							{
-								bool flag30 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < -10m;
-								if (flag30)
+								if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < -10m)
 								{
 									this.模块设置_ZW_4I4U_AO通道7上电初值.Value = -10m;
 								}
@@ -655,15 +585,13 @@ namespace DALTATRA
 						{
 						case 0:
 						{
-							bool flag31 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m;
-							if (flag31)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 20m;
 							}
 							else
 							{
-								bool flag32 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-								if (flag32)
+								if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 								}
@@ -672,15 +600,13 @@ namespace DALTATRA
 						}
 						case 1:
 						{
-							bool flag33 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m;
-							if (flag33)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 20m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 20m;
 							}
 							else
 							{
-								bool flag34 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 4m;
-								if (flag34)
+								if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 4m)
 								{
 									this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 4m;
 								}
@@ -689,15 +615,13 @@ namespace DALTATRA
 						}
 						case 2:
 						{
-							bool flag35 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 5m;
-							if (flag35)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 5m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 5m;
 							}
 							else
 							{
-								bool flag36 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-								if (flag36)
+								if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 								}
@@ -706,15 +630,13 @@ namespace DALTATRA
 						}
 						case 3:
 						{
-							bool flag37 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m;
-							if (flag37)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 10m;
 							}
 							else
 							{
-								bool flag38 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m;
-								if (flag38)
+								if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < 0m)
 								{
 									this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 0m;
 								}
@@ -723,15 +645,13 @@ namespace DALTATRA
 						}
 						case 4:
 						{
-							bool flag39 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m;
-							if (flag39)
+							if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value > 10m)
 							{
 								this.模块设置_ZW_4I4U_AO通道7上电初值.Value = 10m;
 							}
 							else
 							{
-								bool flag40 = this.模块设置_ZW_4I4U_AO通道7上电初值.Value < -10m;
-								if (flag40)
+								if (this.模块设置_ZW_4I4U_AO通道7上电初值.Value < -10m)
 								{
 									this.模块设置_ZW_4I4U_AO通道7上电初值.Value = -10m;
 								}
@@ -756,8 +676,7 @@ namespace DALTATRA
 			// Device types 22 and 23 get the full AI and AO layout, and type 4 gets only its AI
 			// input settings. Any other type keeps its current channel settings and gets only the
 			// address, baud and parity reset.
-			bool flag = this.设备类型.SelectedIndex == 23 || this.设备类型.SelectedIndex == 22;
-			if (flag)
+			if (this.设备类型.SelectedIndex == 23 || this.设备类型.SelectedIndex == 22)
 			{
 				this.模块设置_ZW_4I4U_AI输入类型.SelectedIndex = 4;
 				this.模块设置_ZW_4I4U_AI_420mA模式.SelectedIndex = 1;
@@ -807,8 +726,7 @@ namespace DALTATRA
 			}
 			else
 			{
-				bool flag2 = this.设备类型.SelectedIndex == 4;
-				if (flag2)
+				if (this.设备类型.SelectedIndex == 4)
 				{
 					this.模块设置_ZW_4I4U_AI输入类型.SelectedIndex = 0;
 					this.模块设置_ZW_4I4U_AI_420mA模式.SelectedIndex = 1;
@@ -829,8 +747,7 @@ namespace DALTATRA
 			this.模块设置_ZW_4I4U_模块地址.Value = 1m;
 			this.模块设置_ZW_4I4U_波特率.SelectedIndex = 3;
 			this.模块设置_ZW_4I4U_校验位.SelectedIndex = 0;
-			bool flag = this.设备类型.SelectedIndex == 23 || this.设备类型.SelectedIndex == 22;
-			if (flag)
+			if (this.设备类型.SelectedIndex == 23 || this.设备类型.SelectedIndex == 22)
 			{
 				this.模块设置_ZW_4I4U_AI输入类型.SelectedIndex = 4;
 				this.模块设置_ZW_4I4U_AI_420mA模式.SelectedIndex = 1;
@@ -872,8 +789,7 @@ namespace DALTATRA
 			}
 			else
 			{
-				bool flag2 = this.设备类型.SelectedIndex == 4;
-				if (flag2)
+				if (this.设备类型.SelectedIndex == 4)
 				{
 					// Device type 4 gets input type index 3 here, where preset A uses 0.
 					this.模块设置_ZW_4I4U_AI输入类型.SelectedIndex = 3;

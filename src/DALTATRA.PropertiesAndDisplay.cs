@@ -451,9 +451,7 @@ namespace DALTATRA
 
             Data[0] = (byte)(DATA >> 8);
             Data[1] = (byte)DATA;
-            string TMP = (BitConverter.ToString(Data)).Replace("-", "");
-
-            return TMP;
+            return BitConverter.ToString(Data).Replace("-", "");
         }
 
         /// <summary>
@@ -467,9 +465,7 @@ namespace DALTATRA
             Data[1] = (byte)(DATA >> 16);
             Data[2] = (byte)(DATA >> 8);
             Data[3] = (byte)DATA;
-            string TMP = (BitConverter.ToString(Data)).Replace("-", "");
-
-            return TMP;
+            return BitConverter.ToString(Data).Replace("-", "");
         }
 
         /// <summary>

@@ -241,7 +241,7 @@ namespace DALTATRA
             {
                 应答异常码 = f[2];
                 string[] 含义 = { "未知", "非法功能", "非法数据地址", "非法数据值", "从站设备故障" };
-                return "模块返回异常码" + f[2].ToString("X2") + " " + 含义[f[2] <= 4 ? f[2] : 0];
+                return "模块返回异常码" + f[2].ToString("X2") + " " + 含义[f[2] < 含义.Length ? f[2] : 0];
             }
             if (f[1] != job.Fc) return 数据错误说明;
             switch (job.Fc)

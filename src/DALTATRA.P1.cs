@@ -80,7 +80,7 @@ namespace DALTATRA
         private void 模块属性应答(UInt16[] r)
         {
             ML_P1_SX = false;
-            if (r[0] < 1 || r[0] > 27)
+            if (r[0] < 1 || r[0] > 设备类型.Items.Count)
             {
                 主窗口状态_通讯接收状态.Text = "读取模块属性失败：未知模块类型ID=" + r[0] + " (地址" + COMM_Control.MY_Addr + ")";
                 return;

@@ -213,7 +213,7 @@ namespace DALTATRA
                     // the driver buffer until a later event.
                     if (n >= COMM_Control.RX_LEN_JS)
                     {
-                        Array.Clear(COMM_Control.RXbuf, 0, 150);
+                        Array.Clear(COMM_Control.RXbuf, 0, COMM_Control.RXbuf.Length);
                         // Reads are capped at the 150-byte RXbuf, so a longer burst is split and
                         // the rest is left for the next event.
                         if (n > COMM_Control.RXbuf.Length) n = COMM_Control.RXbuf.Length;

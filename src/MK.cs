@@ -48,7 +48,7 @@ namespace DALTATRA
         public const byte AI_P100 = 0;
         public const byte AI_P1000 = 1;
 
-        public static byte uiID = 4;                        //模块类型ID
+        public static byte uiID = ID_ZW_8AI_NL;             //模块类型ID
 
         public static string usYJBB = "";                   //硬件版本
         public static string usRJBB = "";                   //软件版本

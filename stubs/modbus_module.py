@@ -103,8 +103,8 @@ class Module:
     # -- one register write with the module's side effects (already validated) --
     def write_reg(self, reg, val):
         r = self.regs
-        if 0x120 <= reg <= 0x12B:
-            bit = 1 << (reg - 0x120)
+        if WRITE_ONLY[0] <= reg <= WRITE_ONLY[1]:
+            bit = 1 << (reg - WRITE_ONLY[0])
             r[0x102] = (r[0x102] | bit) if val else (r[0x102] & ~bit & 0xFFFF)
         elif 0x200 <= reg <= 0x207:
             r[0x10B + reg - 0x200] = val
@@ -118,7 +118,7 @@ class Module:
 
     @staticmethod
     def check_value(reg, val):
-        if 0x120 <= reg <= 0x12B and val not in (0, 1):
+        if WRITE_ONLY[0] <= reg <= WRITE_ONLY[1] and val not in (0, 1):
             raise ModbusError(3)
         if reg == 0x10 and not 1 <= val <= 247:
             raise ModbusError(3)

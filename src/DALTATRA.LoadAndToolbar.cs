@@ -364,10 +364,10 @@ namespace DALTATRA
         private void 复制日志_Click(object sender, EventArgs e)
         {
             String s = "";
-            int LogLength = 0;
-            for(LogLength = 0;LogLength < this.listBox1.Items.Count;LogLength++)
+            int LogIndex = 0;
+            for(LogIndex = 0;LogIndex < this.listBox1.Items.Count;LogIndex++)
             {
-                s += this.listBox1.Items[LogLength].ToString();
+                s += this.listBox1.Items[LogIndex].ToString();
                 s += "\r\n";
             }
             Clipboard.SetDataObject(s);

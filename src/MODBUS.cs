@@ -54,14 +54,14 @@ namespace DALTATRA
             return AddCRC(tx, len);
         }
 
-        private static int Build(byte[] tx, byte addr, Function fc, UInt16 a, UInt16 b)
+        private static int Build(byte[] tx, byte addr, Function fc, UInt16 start, UInt16 countOrValue)
         {
             tx[0] = addr;
             tx[1] = (byte)fc;
-            tx[2] = (byte)(a >> 8);
-            tx[3] = (byte)a;
-            tx[4] = (byte)(b >> 8);
-            tx[5] = (byte)b;
+            tx[2] = (byte)(start >> 8);
+            tx[3] = (byte)start;
+            tx[4] = (byte)(countOrValue >> 8);
+            tx[5] = (byte)countOrValue;
             return AddCRC(tx, 6);
         }
 

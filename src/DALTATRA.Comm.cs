@@ -189,13 +189,18 @@ namespace DALTATRA
 
         private void 接收应答()
         {
-            COMM_Control.RX_OK = false;
-            int n = COMM_Control.RX_LEN;
-            if (n == 0) return;
-            //接收线程会复用 RXbuf，先复制
-            byte[] f = new byte[n];
-            Array.Copy(COMM_Control.RXbuf, f, n);
-            TXJL_RX_DISP((byte)n);
+            int n;
+            byte[] f;
+            //接收线程会复用 RXbuf：取长度、复制和记录都在 RXLock 内
+            lock (COMM_Control.RXLock)
+            {
+                COMM_Control.RX_OK = false;
+                n = COMM_Control.RX_LEN;
+                if (n == 0) return;
+                f = new byte[n];
+                Array.Copy(COMM_Control.RXbuf, f, n);
+                TXJL_RX_DISP((byte)n);
+            }
             结束请求(f, n);
         }
 
@@ -203,23 +208,31 @@ namespace DALTATRA
         private void 应答超时()
         {
             int k = 0;
-            try
+            byte[] f = null;
+            //与接收线程共用 RXbuf：读出、复制和记录都在 RXLock 内
+            lock (COMM_Control.RXLock)
             {
-                k = hsComm.comm.BytesToRead;
+                try
+                {
+                    k = hsComm.comm.BytesToRead;
+                    if (k >= 5)
+                    {
+                        k = hsComm.comm.Read(COMM_Control.RXbuf, 0, Math.Min(k, COMM_Control.RXbuf.Length));
+                    }
+                }
+                catch (Exception)
+                {
+                    k = 0;
+                }
                 if (k >= 5)
                 {
-                    k = hsComm.comm.Read(COMM_Control.RXbuf, 0, Math.Min(k, COMM_Control.RXbuf.Length));
+                    f = new byte[k];
+                    Array.Copy(COMM_Control.RXbuf, f, k);
+                    TXJL_RX_DISP((byte)k);
                 }
-            }
-            catch (Exception)
-            {
-                k = 0;
             }
             if (k >= 5)
             {
-                byte[] f = new byte[k];
-                Array.Copy(COMM_Control.RXbuf, f, k);
-                TXJL_RX_DISP((byte)k);
                 结束请求(f, k);
             }
             else

@@ -41,6 +41,7 @@ namespace DALTATRA
         public static bool TX_OK = false;               //发送数据成功标志
 
         public static byte[] RXbuf = new Byte[150];     //接收数据缓冲区
+        public static readonly object RXLock = new object();   //接收线程写 RXbuf/RX_LEN/RX_OK 与界面线程取帧互斥
         public static byte[] TXbuf = new Byte[150];     //发送数据缓冲区
 
     }
@@ -207,21 +208,26 @@ namespace DALTATRA
                 {
                     // COMM_Close spins on Listening with DoEvents, so it must be cleared in the
                     // finally block or closing would wait forever.
-                    int n = comm.BytesToRead;
-                    // Data is read only once at least RX_LEN_JS bytes are waiting; with RX_LEN_JS
-                    // at 0 every DataReceived event reads, and otherwise smaller arrivals stay in
-                    // the driver buffer until a later event.
-                    if (n >= COMM_Control.RX_LEN_JS)
+                    // RXLock keeps the UI thread from copying RXbuf while it is cleared and refilled
+                    // here, and keeps this read from overwriting a frame the UI thread is copying.
+                    lock (COMM_Control.RXLock)
                     {
-                        Array.Clear(COMM_Control.RXbuf, 0, COMM_Control.RXbuf.Length);
-                        // Reads are capped at the 150-byte RXbuf, so a longer burst is split and
-                        // the rest is left for the next event.
-                        if (n > COMM_Control.RXbuf.Length) n = COMM_Control.RXbuf.Length;
-                        n = comm.Read(COMM_Control.RXbuf, 0, n);//读取数据    
-                        // RX_LEN holds only the bytes actually returned by Read, which can be
-                        // fewer than BytesToRead; RX_OK tells the consumer a new frame is ready.
-                        COMM_Control.RX_LEN = n;
-                        COMM_Control.RX_OK = true;
+                        int n = comm.BytesToRead;
+                        // Data is read only once at least RX_LEN_JS bytes are waiting; with RX_LEN_JS
+                        // at 0 every DataReceived event reads, and otherwise smaller arrivals stay in
+                        // the driver buffer until a later event.
+                        if (n >= COMM_Control.RX_LEN_JS)
+                        {
+                            Array.Clear(COMM_Control.RXbuf, 0, COMM_Control.RXbuf.Length);
+                            // Reads are capped at the 150-byte RXbuf, so a longer burst is split and
+                            // the rest is left for the next event.
+                            if (n > COMM_Control.RXbuf.Length) n = COMM_Control.RXbuf.Length;
+                            n = comm.Read(COMM_Control.RXbuf, 0, n);//读取数据    
+                            // RX_LEN holds only the bytes actually returned by Read, which can be
+                            // fewer than BytesToRead; RX_OK tells the consumer a new frame is ready.
+                            COMM_Control.RX_LEN = n;
+                            COMM_Control.RX_OK = true;
+                        }
                     }
                 }
                 finally

@@ -309,8 +309,8 @@ namespace DALTATRA
                     this.listView1.Items.Clear();
                     this.listBox1.Items.Clear();
                     this.listBox1.Items.Clear();
-                    COMM_Control.MY_Addr_MIN = Convert.ToByte(开始地址.Text);
-                    COMM_Control.MY_Addr_MAX = Convert.ToByte(结束地址.Text);
+                    COMM_Control.MY_Addr_MIN = Convert.ToByte(开始地址.Value);
+                    COMM_Control.MY_Addr_MAX = Convert.ToByte(结束地址.Value);
                     this.数据采集.SelectedIndex = 0;
                     设备搜索1.Text = "正在搜索";
                     通讯定时器.Enabled = true;

@@ -73,7 +73,7 @@ namespace DALTATRA
 
             // MKSZ_CMD runs on every call, even when the type is unchanged.
             MKSZ_CMD();
-            COMM_Control.MY_Addr = Convert.ToByte(本机地址.Text);
+            COMM_Control.MY_Addr = Convert.ToByte(本机地址.Value);
 
             // In each request buffer, [0] is the slave address, [1] the function code, [2] the
             // start register and [3] the register count; [4] is always 8 here. The bMK_RWn flag is

@@ -51,7 +51,7 @@ namespace DALTATRA
                 ML_P1_SS = false;
                 SDMK = false;
                 设备搜索1.Text = "模块搜索";
-                COMM_Control.MY_Addr = Convert.ToByte(本机地址.Text);
+                COMM_Control.MY_Addr = Convert.ToByte(本机地址.Value);
                 主窗口状态_通讯发送状态.Text = "模块搜索完成";
                 int n = listView1.Items.Count;
                 主窗口状态_通讯接收状态.Text = n > 0 ? "共搜索到" + n + "个模块" : "未搜索到模块";

@@ -90,6 +90,27 @@ namespace DALTATRA.Tests
         }
 
         [Fact]
+        public void Search_and_property_read_end_while_the_user_is_retyping_the_module_address()
+        {
+            // the user has emptied the address box's text field to type another address
+            Action emptyAddressText = () => fx.UI(() => { foreach (Control c in fx.Get<NumericUpDown>("本机地址").Controls) if (c is TextBox) c.Text = ""; });
+            fx.WaitIdle();
+            fx.UI(() => { fx.Get<NumericUpDown>("开始地址").Value = 1; fx.Get<NumericUpDown>("结束地址").Value = 3; fx.Get<NumericUpDown>("本机地址").Value = 1; });
+            fx.Click("设备搜索1_Click");
+            emptyAddressText();
+            Assert.True(fx.WaitIdle());
+            Assert.Equal("模块搜索完成", fx.UI(() => fx.Form.主窗口状态_通讯发送状态.Text));
+            Assert.Equal((byte)1, (byte)FormFixture.Static("COMM_Control", "MY_Addr"));
+
+            fx.UI(() => fx.Get<NumericUpDown>("本机地址").Value = 5);
+            fx.Click("模块属性_读取设备属性_Click");
+            emptyAddressText();
+            Assert.True(fx.WaitIdle());
+            Assert.Equal("ZW_4I4U", fx.Text("模块属性_模块类型"));
+            Assert.Equal((byte)5, (byte)FormFixture.Static("COMM_Control", "MY_Addr"));
+        }
+
+        [Fact]
         public void Search_can_be_stopped_midway()
         {
             fx.WaitIdle();

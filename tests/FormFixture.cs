@@ -29,6 +29,7 @@ namespace DALTATRA.Tests
         readonly Thread ui;
         public DALTATRA Form;
         public 串口设置 Dialog;
+        Exception failed;
 
         public FormFixture()
         {
@@ -41,7 +42,6 @@ namespace DALTATRA.Tests
             if (standIn.StandardOutput.ReadLine() != "ready") throw new Exception("stand-in did not start");
 
             var started = new ManualResetEvent(false);
-            Exception failed = null;
             ui = new Thread(() =>
             {
                 try
@@ -85,8 +85,15 @@ namespace DALTATRA.Tests
         }
 
         // ---- the form, on its UI thread ----
-        public void UI(Action a) { Form.Invoke(a); }
-        public T UI<T>(Func<T> f) { return (T)Form.Invoke(f); }
+        public void UI(Action a) { UI<object>(() => { a(); return null; }); }
+        public T UI<T>(Func<T> f)
+        {
+            if (!Form.InvokeRequired) return f();
+            // under Mono an exception thrown in a timer tick ends Application.Run; a call then fails instead of waiting forever
+            var r = Form.BeginInvoke(f);
+            while (!r.AsyncWaitHandle.WaitOne(100)) if (!ui.IsAlive) throw new Exception("the form's UI thread has ended", failed);
+            return (T)Form.EndInvoke(r);
+        }
 
         public static object Invoke(object target, string method, params object[] args)
         {
